@@ -1,0 +1,19 @@
+using Vis.Framework.Core;
+
+
+using Microsoft.Office.Interop.Excel;
+
+
+
+using System.Windows.Forms;
+
+
+namespace 可视化.公用UI逻辑.导出UI逻辑.导用户.绑市
+{
+    public interface 绑市57296607_m
+    {
+        [IsFixed("true")]
+        [IsEvent("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace 管理端控件.系统.系统管理控件.常量构件
+{
+    /// <summary>
+    /// Summary description for Interface.
+    /// </summary>
+    public interface 常量构件57251277_m
+    {
+        /// <summary>
+        /// Implementations receive a method name and parameters; the shown one ignores both.
+        /// </summary>
+        [Vis.Framework.Core.IsEvent("false")]
+        [Vis.Framework.Core.IsFixed("true")]
+        void Execute(String c_method, object[] c___paramters);
+    }
+}

@@ -1,0 +1,13 @@
+namespace 管理端控件.数据 {
+    /// <summary>
+    /// Contract for the ranking control; the name Initilize must stay spelled exactly as it is.
+    /// </summary>
+    public interface 用户排名控件57283351_m {
+        [Vis.Framework.Core.IsEventAttribute("false")]
+        void Initilize();
+        
+        [Vis.Framework.Core.IsFixedAttribute("true")]
+        [Vis.Framework.Core.IsEventAttribute("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

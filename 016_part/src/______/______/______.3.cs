@@ -1,0 +1,19 @@
+using Vis.Framework.Core;
+
+namespace 管理端控件.用户.用户管理控件.积分规则控件
+{
+    /// <summary>
+    /// 接口
+    /// </summary>
+    public interface 积分规则控件57246505_m
+    {
+        /// <summary>
+        /// 执行函数接口
+        /// </summary>
+        /// <param name="c_method">函数名称</param>
+        /// <param name="c___paramters">参数集合</param>
+        [IsEvent("false")]
+        [IsFixed("true")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

@@ -1,0 +1,19 @@
+using Vis.Framework.Core;
+
+namespace 管理端控件.用户.用户管理控件.定价管理控件
+{
+    /// <summary>
+    /// 接口
+    /// </summary>
+    public interface 定价管理控件57246142_m
+    {
+        /// <summary>
+        /// 执行函数接口
+        /// </summary>
+        /// <param name="c_method">函数名称</param>
+        /// <param name="c___paramters">参数集合</param>
+        [IsFixed("true")]
+        [IsEvent("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

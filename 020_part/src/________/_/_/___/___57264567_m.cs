@@ -1,0 +1,10 @@
+namespace 管理端可视化.用户.定价套餐普通表格.表.行.绑权限
+{
+    /// <summary>
+    /// Only the by-name entry point is declared.
+    /// </summary>
+    public interface 绑权限57264567_m
+    {
+        [global::Vis.Framework.Core.IsEvent("false")][global::Vis.Framework.Core.IsFixed("true")]void Execute(string c_method, object[] c___paramters);
+    }
+}

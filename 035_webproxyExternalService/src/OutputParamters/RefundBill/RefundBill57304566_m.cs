@@ -1,0 +1,35 @@
+using System.ServiceModel;
+using Vis.Framework.Core;
+using 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.RefundBill.cj;
+
+namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.RefundBill
+{
+	#region RefundBill57304566对象接口
+	
+		/// <summary>
+		/// RefundBill57304566对象接口
+		/// </summary>
+		public interface RefundBill57304566_m
+		{
+			
+			#region 执行文件构件方法 
+			
+			/// <summary>
+			/// 执行文件构件方法 
+			/// </summary>
+			/// <param name="枚举方法名">调用文件构件方法名</param>
+			/// <param name="分配参数">
+			/// 生成函数参数数组
+			/// </param>
+			[IsFixed("true")]
+[IsEvent("false")]void Execute(string c_method, object[] c___paramters);
+			
+			#endregion 
+			
+		
+			
+		}
+		
+	#endregion
+
+}

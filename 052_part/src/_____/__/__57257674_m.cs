@@ -1,0 +1,13 @@
+namespace 管理端控件.数据.活跃度控件.助手
+{
+    using Vis.Framework.Core;
+
+    /// <summary>
+    /// The helper component exposes only the named-dispatch entry point.
+    /// </summary>
+    public interface 助手57257674_m
+    {
+        [IsEvent("false"), IsFixed("true")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

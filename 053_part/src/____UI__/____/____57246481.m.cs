@@ -1,0 +1,16 @@
+using Vis.Framework.Core;
+using System.Windows.Forms;
+
+
+namespace 管理端可视化.逻辑.各种规则UI逻辑.积分规则
+{
+	/// <summary>
+	/// Execute is the only entry point for commands.
+	/// </summary>
+	public interface 积分规则57246481_m 
+	{
+		[IsFixed("true")]//_快捷键注释【Alt+F】
+		[IsEvent("false")]//_快捷键注释【Alt+E】
+		void Execute(string c_method, object[] c___paramters);
+	}
+}

@@ -1,0 +1,17 @@
+using Vis.Framework.Core;
+
+namespace 管理端可视化.数据.学习时间普通表格.表.行
+{
+    /// <summary>
+    /// 时 is left as passed in; hours come back in 时s.
+    /// </summary>
+    public interface 行57258189_m
+    {
+        [IsEvent("false")]
+        void Ticks转时分秒(long 在线时长Ticks, ref long 时, ref long 分, ref long 秒, ref long 时s, ref long 分s, ref long 秒s, ref string 时长文字);
+
+        [IsFixed("true")]
+        [IsEvent("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

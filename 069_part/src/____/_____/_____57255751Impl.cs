@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.InteropServices;
+using Vis.Framework.Core;
+namespace 仿真.资源.部件资源.机器人背景
+{
+    /// <summary>
+    /// Robot-background component. Callers reach it by name through Execute as well as through the
+    /// typed interface.
+    /// </summary>
+    [Guid("70EF8A01-F276-4B1C-9A18-D075188FF81C")]
+    [Serializable]
+    public class 机器人背景57255751Impl :
+        机器人背景57255751_a,
+        机器人背景57255751_m,
+        IExecuteBase
+    {
+        public 机器人背景57255751Impl()
+        { }
+
+        [IsEvent("false")]
+        public void 取上线时间(ref string 上线时间)
+        {
+            try
+            {
+                // The text uses the current culture's short date and long time, so its format
+                // changes with machine settings. DateTime.Now is read twice, so the date and the
+                // time can straddle midnight.
+                上线时间 = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString();
+
+            }
+            catch (System.Exception ex)
+            {
+                // Callers see only a plain Exception carrying the original message; the original
+                // type and stack trace are lost.
+                throw new System.Exception(ex.Message);
+            }
+        }
+        [IsEvent("false")]
+        public void 取更新时间(ref string 更新时间)
+        {
+            try
+            {
+                // Same culture-dependent format as the online time.
+                更新时间 = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString();
+
+            }
+            catch (System.Exception ex)
+            {
+                throw new System.Exception(ex.Message);
+            }
+        }
+        [IsFixed("true")]
+        [IsEvent("false")]
+        public void Execute(string _c_method, object[] _c___paramters)
+        {
+            // Method names are matched exactly and case-sensitively. An unknown name does nothing
+            // and leaves the array untouched.
+            if (_c_method == "取上线时间")
+            {
+                // Slot 0 is both input and output: it must hold a string or null, and it is
+                // overwritten with the result.
+                string 上线时间 = (string)_c___paramters[0];
+                this.取上线时间(ref 上线时间);
+                _c___paramters[0] = 上线时间;
+            }
+            if (_c_method == "取更新时间")
+            {
+                string 更新时间 = (string)_c___paramters[0];
+                this.取更新时间(ref 更新时间);
+                _c___paramters[0] = 更新时间;
+            }
+
+        }
+    }
+
+    public interface 机器人背景57255751_m
+    {
+        [IsEvent("false")]
+        void 取上线时间(ref string 上线时间);
+        [IsEvent("false")]
+        void 取更新时间(ref string 更新时间);
+        [IsFixed("true")]
+        [IsEvent("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}

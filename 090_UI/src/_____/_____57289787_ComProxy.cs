@@ -1,0 +1,19 @@
+using Vis.Framework.Core;
+
+namespace 管理端可视化.逻辑.统计图UI逻辑.绑官方场景
+{
+    public class 绑官方场景57289787_ComProxy : ComProxyBase
+    {
+        #region Implementation of IComProxy
+
+        /// <summary>
+        /// Every call builds a new instance, so no state is shared between callers.
+        /// </summary>
+        public override IAttributeBase GetInstance()
+        {
+            return new 绑官方场景57289787Impl();
+        }
+
+        #endregion
+    }
+}

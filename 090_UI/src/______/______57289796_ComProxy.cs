@@ -1,0 +1,19 @@
+using Vis.Framework.Core;
+
+namespace 管理端可视化.逻辑.统计图UI逻辑.绑官方机器人
+{
+    public class 绑官方机器人57289796_ComProxy : ComProxyBase
+    {
+        #region Implementation of IComProxy
+
+        /// <summary>
+        /// Every call builds a new instance, so no state is shared between callers.
+        /// </summary>
+        public override IAttributeBase GetInstance()
+        {
+            return new 绑官方机器人57289796Impl();
+        }
+
+        #endregion
+    }
+}

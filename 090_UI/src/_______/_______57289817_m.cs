@@ -1,0 +1,14 @@
+using Vis.Framework.Core;
+
+namespace 管理端可视化.逻辑.统计图UI逻辑.用户区域未设置
+{
+    /// <summary>
+    /// Method surface for the component; Execute is its only entry point.
+    /// </summary>
+    public interface 用户区域未设置57289817_m
+    {
+        [IsFixed("true")]
+        [IsEvent("false")]
+        void Execute(string c_method, object[] c___paramters);
+    }
+}
