@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统
 {
+    public interface 备份恢复控件57244474_a : IAttributeBase { }
     public interface 备份恢复控件57244474_m
     {
 		[IsEvent("false")]

@@ -6,6 +6,7 @@ namespace 管理端可视化.数据
 	
 	#endregion
 	
+	public interface 官方作品普通表格57278135_a : IAttributeBase { }
 	/// <summary>
 	/// 官方作品实体
 	/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 系统.更新
 {
+    public interface 更新管理57244557_a : IAttributeBase { }
     public interface 更新管理57244557_m
     {
         /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Remoting.Services;
 using System.Net.Mail;
 using System.Web.UI;
-using System.Composition;
 using Vis.Framework.Core;
 
 namespace 管理端控件.系统

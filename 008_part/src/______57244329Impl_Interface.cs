@@ -2,6 +2,7 @@ using System;
 
 namespace 管理端控件.系统
 {
+    public interface 系统管理控件57244329_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace 管理端控件.数据 {
+    public interface 用户排名控件57283351_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract for the ranking control; the name Initilize must stay spelled exactly as it is.
     /// </summary>

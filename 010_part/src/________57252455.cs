@@ -4,17 +4,12 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Data.Entity.Validation;
-using Vis.Framework.Utility.DataAccess;
 using Vis.Framework.Core;
-using Vis.Framework.Utility.ExceptionFramework;
-using Vis.Framework.Utility.Utility;
-using Vis.Framework.Utility.BusinessProcess;
-using Vis.Framework.Utility.ValidationFramework;
 using System.Transactions;
 
 namespace 管理端可视化.数据
 {
+    public interface 资源热度普通表格57252455_a : IAttributeBase { }
     public interface 资源热度普通表格57252455_m
     { 
         [Vis.Framework.Core.IsEvent("false")]

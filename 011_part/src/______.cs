@@ -34,6 +34,7 @@ namespace 管理端控件.用户
 		}
 	}
 
+	public interface 用户详情控件57244405_a : IAttributeBase { }
 	public interface 用户详情控件57244405_m
 	{
 		[IsEvent("false")]

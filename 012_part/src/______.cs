@@ -1,5 +1,6 @@
 namespace 管理端控件.数据
 {
+    public interface 数据分析控件57244325_a : Vis.Framework.Core.IAttributeBase { }
     public interface 数据分析控件57244325_m
     {
         /// <summary>

@@ -34,7 +34,6 @@ namespace 管理端可视化.逻辑
         [IsFixed("true")]
         void Execute(string c_method, object[] c___paramters);
     }
-    [Serializable]
     [XmlInclude(typeof(定价管理UI逻辑57246067Impl))]
     [ServiceContract(SessionMode = SessionMode.Allowed)]
     [Guid("9264fb46-6a29-4e2c-bbcd-461c43e68c8f")]

@@ -3,14 +3,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using Vis.Framework.Core;
-using Vis.Framework.Domain.DomainService;
-using Vis.Framework.DomainService.Core;
-using Vis.Framework.Domain.Entity.Core;
-using Vis.Framework.Domain.Repository;
-using Vis.Framework.Domain.Repository.Core;
-using Vis.Framework.Domain.Vo;
-using Vis.Framework.Entity.Core;
-using Vis.Framework.Functional.DomainFunc;
 
 namespace 仿真.系统
 {
@@ -78,6 +70,7 @@ namespace 仿真.系统
 
 	}
 
+	public interface 验证码57245110_a : IAttributeBase { }
 	public interface 验证码57245110_m
 	{
 		[IsEvent("false")]

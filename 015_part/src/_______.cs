@@ -17,6 +17,7 @@ namespace 管理端可视化.数据 {
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 用户活跃度普通表格57252479_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the activity-table component. Implementations must expose Init and a name-based
 	/// Execute for the host.
@@ -60,6 +61,7 @@ namespace 管理端可视化.数据.用户活跃度普通表格.表 {
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 表57252480_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the table component. It has only the name-based Execute entry point.
 	/// </summary>
@@ -96,6 +98,7 @@ namespace 管理端可视化.数据.用户活跃度普通表格.表.行 {
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 行57252481_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the row helpers. The method names here are the strings that Execute matches on,
 	/// so renaming a method means changing the dispatcher too.
@@ -146,6 +149,7 @@ namespace 管理端可视化.数据.用户活跃度普通表格.表.助手 {
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 助手57257677_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the helper component. It has only the name-based entry point.
 	/// </summary>
@@ -182,6 +186,7 @@ namespace 管理端可视化.数据.用户活跃度普通表格.表.常量构件
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 常量构件57257686_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the constant component. It has only the name-based entry point.
 	/// </summary>
@@ -218,6 +223,7 @@ namespace 管理端可视化.数据.用户活跃度普通表格.表.绑活跃度
     using table=System.Data.DataTable;
     using database=System.Data.DataSet;
 
+	public interface 绑活跃度57257676_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the binding component. It has only the name-based entry point.
 	/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户
 {
+    public interface 用户管理控件57244320_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户
 {
+    public interface 积分规则控件57244417_a : IAttributeBase { }
     /// <summary>
     /// Initilize is declared with this exact spelling, so callers and implementers must use the
     /// same name.

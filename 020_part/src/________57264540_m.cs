@@ -1,5 +1,6 @@
 namespace 管理端可视化.用户
 {
+    public interface 定价套餐普通表格57264540_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Members that can be invoked on the top-level grid component.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 可视化.公用UI逻辑
 {
+    public interface BS用户UI逻辑29_a : Vis.Framework.Core.IAttributeBase { }
     public interface BS用户UI逻辑29_m
     {
         /// <summary>

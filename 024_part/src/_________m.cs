@@ -34,6 +34,7 @@ namespace 管理端可视化.用户
 		}
 	}
 
+	public interface 最终用户电子表格57244429_a : IAttributeBase { }
 	public interface 最终用户电子表格57244429_m
 	{
 		[IsEvent("false")]		

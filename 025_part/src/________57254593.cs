@@ -2,6 +2,7 @@ namespace 管理端可视化.用户
 {
     using Vis.Framework.Core; 
     
+    public interface 最终用户普通表格57254593_a : IAttributeBase { }
     /// <summary>
     /// Contract for the end-user list page, with a load hook and a name-based dispatcher.
     /// </summary>

@@ -33,6 +33,7 @@ namespace 管理端可视化.各种规则表格
         {
         }
     }
+    public interface 积分规则普通表格57260417_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Interface mirrors the class's Init and Execute, repeating the same IsEvent and IsFixed
     /// attributes so the host framework reads identical flags through either type.

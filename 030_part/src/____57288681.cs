@@ -75,6 +75,7 @@ namespace 管理端控件.数据
             }
 		}
 	}
+    public interface 时间控件57288681_a : IAttributeBase { }
     public interface 时间控件57288681_m
 	{
 		[IsEvent("false")]

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Discuz.TemplateEngine.清一色;
-using Vis.Framework.Discuz.Entity.清一色;
-using Vis.Framework.Discuz.Data.清一色;
 using 管理端控件.数据.用户区域控件.公用助手;
 
 namespace 管理端控件.数据
@@ -34,6 +31,7 @@ namespace 管理端控件.数据
 
     }
 
+    public interface 用户区域控件57244462_a : IAttributeBase { }
     /// <summary>
     /// Members here mirror the class's public methods, along with the same IsEvent and IsFixed
     /// attributes.

@@ -30,6 +30,7 @@ namespace 可视化.管理端可视化
         }
     }
 
+    public interface 积分规则电子表格57260404_a : IAttributeBase { }
     public interface 积分规则电子表格57260404_m
     {
         [IsEvent("false")]

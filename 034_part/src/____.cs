@@ -1,5 +1,6 @@
 namespace 仿真.资源
 {
+    public interface 资源管理57244568_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 资源管理
     /// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口
 {
+    public interface InitEntry57255466_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

@@ -2,6 +2,7 @@ namespace 界面.界面入口
 {
     using Vis.Framework.Core;
 
+    public interface 统计在线人数57265460_a : IAttributeBase { }
     public interface 统计在线人数57265460_m
     {
         /// <summary>

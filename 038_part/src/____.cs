@@ -26,6 +26,7 @@ namespace 用户.排名
 		}
 	}
 
+	public interface 排名管理57244743_a : IAttributeBase { }
 	public interface 排名管理57244743_m
 	{
 		[IsFixed("true")]

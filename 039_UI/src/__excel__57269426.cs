@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
  namespace 可视化.公用UI逻辑
 {
+	public interface 导入excel助手57269426_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the spreadsheet import helper; Execute must accept the same positional slot
 	/// layout as the typed open and get methods.

@@ -43,6 +43,7 @@ namespace 管理端可视化.系统{
         
     }
 
+    public interface 软件版本普通表格57252530_a : IAttributeBase { }
     /// <summary>
     /// Signatures here must match the class above, which implements this interface.
     /// </summary>

@@ -2,6 +2,7 @@ namespace 仿真.用户
 {
     using Vis.Framework.Core;
 
+    public interface 用户管理35_a : IAttributeBase { }
     public interface 用户管理35_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.逻辑
 {
+	public interface 导出UI逻辑57296188_a : IAttributeBase { }
 	public interface 导出UI逻辑57296188_m
 	{	
 		/// <summary>

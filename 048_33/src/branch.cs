@@ -4,6 +4,7 @@ namespace 用户.短信.验证码3.常量构件3
 {
 	#region (v0de34f.+)
 #pragma warning disable 0169, 0414
+	public interface 常量构件357245379_a : Vis.Framework.Core.IAttributeBase { }
 	public interface 常量构件357245379_m	//UDT函数调用访问器
 	{
 		#region (v155ac5.+)
@@ -39,6 +40,7 @@ namespace 用户.短信.验证码3.手机验证码3
 {
 	#region (v0de34f.+)
 #pragma warning disable 0169, 0414
+	public interface 手机验证码357245378_a : Vis.Framework.Core.IAttributeBase { }
 	public interface 手机验证码357245378_m	//UDT函数调用访问器
 	{
 		#region (v155ac5.+)
@@ -117,6 +119,7 @@ namespace 用户.短信
 {
 	#region (v0de34f.+)
 #pragma warning disable 0169, 0414
+	public interface 验证码357245369_a : Vis.Framework.Core.IAttributeBase { }
 	public interface 验证码357245369_m	//UDT函数调用访问器
 	{
 		#region (v155ac5.+)

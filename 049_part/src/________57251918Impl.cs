@@ -39,6 +39,7 @@ namespace 管理端可视化.用户
 }
 namespace 管理端可视化.用户
 {
+    public interface 内部用户普通表格57251918_a : IAttributeBase { }
     public interface 内部用户普通表格57251918_m
     {
         [IsEvent("false")]

@@ -1,14 +1,9 @@
 using Vis.Framework;
-using Vis.Framework.SystemDefine;
 using Vis.Framework.Core;
-using Vis.Framework.DataBase;
-using Vis.EntityFramework;
-using Vis.Logging;
-using Vis.Common;
-using Vis.Common.Util;
 
 namespace 控件.管理端控件
 {
+	public interface 背景bak57256803_a : IAttributeBase { }
 	/// <summary>
 	/// Implemented by 背景bak57256803Impl, where Initilize and Execute both have empty bodies and do
 	/// nothing when called.

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework;
-using Vis.Framework.SystemDefine;
 using Vis.Framework.Core;
-using Vis.Framework.DataBase;
-using Vis.EntityFramework;
-using Vis.Logging;
-using Vis.Common;
-using Vis.Common.Util;
 
 namespace 控件.管理端控件
 {

@@ -2,6 +2,7 @@ namespace 管理端控件.数据
 {
     using Vis.Framework.Core;
 
+    public interface 活跃度控件57244470_a : IAttributeBase { }
     /// <summary>
     /// The activity control exposes initialization and named dispatch.
     /// </summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 namespace 管理端可视化.逻辑
 {
+	public interface 各种规则UI逻辑57246459_a : IAttributeBase { }
 	/// <summary>
 	/// These conversions return their result through the ref parameter, which Execute copies back
 	/// into the array.

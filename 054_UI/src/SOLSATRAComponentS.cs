@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑
 {
+	public interface CS用户UI逻辑57247685_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the trimming component. The host dispatches to it through Execute using the
 	/// method name.
@@ -17,6 +18,7 @@ namespace 可视化.公用UI逻辑
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.助手
 {
+	public interface 助手57248684_a : IAttributeBase { }
 	public interface 助手57248684_m
 	{
 		/// <summary>
@@ -44,6 +46,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.助手
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.常量构件
 {
+	public interface 常量构件57255045_a : IAttributeBase { }
 	/// <summary>
 	/// This contract and the similar ones below declare only Execute, with no named methods to
 	/// dispatch to.
@@ -57,6 +60,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.常量构件
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑二级邀请码
 {
+	public interface 绑二级邀请码57293841_a : IAttributeBase { }
 	public interface 绑二级邀请码57293841_m
 	{
 		[IsEvent("false")]
@@ -66,6 +70,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑二级邀请码
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户
 {
+	public interface 绑用户57274934_a : IAttributeBase { }
 	public interface 绑用户57274934_m
 	{
 		[IsEvent("false")]
@@ -77,6 +82,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户管理
 {
+	public interface 绑用户管理57255047_a : IAttributeBase { }
 	public interface 绑用户管理57255047_m
 	{
 		[IsEvent("false")]
@@ -86,6 +92,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户管理
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户集
 {
+	public interface 绑用户集57247686_a : IAttributeBase { }
 	public interface 绑用户集57247686_m
 	{
 		[IsEvent("false")]
@@ -95,6 +102,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑用户集
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑统计日志管理
 {
+	public interface 绑统计日志管理57294994_a : IAttributeBase { }
 	public interface 绑统计日志管理57294994_m
 	{
 		[IsEvent("false")]
@@ -104,6 +112,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑统计日志管理
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑账号
 {
+	public interface 绑账号57294995_a : IAttributeBase { }
 	public interface 绑账号57294995_m
 	{
 		[IsEvent("false")]
@@ -113,6 +122,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑账号
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑账号管理
 {
+	public interface 绑账号管理57248660_a : IAttributeBase { }
 	public interface 绑账号管理57248660_m
 	{
 		[IsEvent("false")]
@@ -122,6 +132,7 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑账号管理
 }
 namespace 可视化.公用UI逻辑.CS用户UI逻辑.绑验证码
 {
+	public interface 绑验证码57255043_a : IAttributeBase { }
 	public interface 绑验证码57255043_m
 	{
 		[IsEvent("false")]

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 系统.更新
 {
+    public interface 软件版本47_a : IAttributeBase { }
     public interface 软件版本47_m
     {
         /// <summary>

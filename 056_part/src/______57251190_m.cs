@@ -3,6 +3,7 @@ namespace 管理端控件.系统
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 参数设置控件57251190_a : IAttributeBase { }
 	/// <summary>
 	/// Changing a member here breaks 参数设置控件57251190Impl until it matches again.
 	/// </summary>

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.系统
 {
+	public interface 系统备份普通表格57252537_a : IAttributeBase { }
 	public interface 系统备份普通表格57252537_m
 	{
 		[IsEvent("false")]

@@ -4,6 +4,7 @@ using 可视化.公用UI逻辑.官方资源UI逻辑.常量构件;
 namespace 可视化.公用UI逻辑
 {
     /******************绑定界面<官方资源UI>******************/
+    public interface 官方资源UI逻辑57248225_a : IAttributeBase { }
     /*<ID: 57248225>*/public interface 官方资源UI逻辑57248225_m
     {
         /// <summary>
@@ -72,6 +73,7 @@ namespace 可视化.公用UI逻辑
 }
 namespace 可视化.公用UI逻辑.官方资源UI逻辑.常量构件
 {
+    public interface 常量构件57248572_a : IAttributeBase { }
     /*<ID: 57248572>*/public interface 常量构件57248572_m
     {
         [IsFixed("true")]
@@ -81,6 +83,7 @@ namespace 可视化.公用UI逻辑.官方资源UI逻辑.常量构件
 }
 namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑三维资源
 {
+    public interface 绑三维资源57248483_a : IAttributeBase { }
     /*<ID: 57248483>*/public interface 绑三维资源57248483_m
     {
         [IsEvent("false")]
@@ -108,6 +111,7 @@ namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑三维资源
 }
 namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑模型资源
 {
+    public interface 绑模型资源57256181_a : IAttributeBase { }
     /*<ID: 57256181>*/public interface 绑模型资源57256181_m
     {
         [IsFixed("true")]
@@ -117,6 +121,7 @@ namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑模型资源
 }
 namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑部件资源
 {
+    public interface 绑部件资源57256180_a : IAttributeBase { }
     /*<ID: 57256180>*/public interface 绑部件资源57256180_m
     {
         [IsFixed("true")]

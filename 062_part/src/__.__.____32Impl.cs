@@ -1,13 +1,10 @@
 using System;
-using Vis.Web;
-using Vis.Web.Business;
 using System.Net.Mail;
 using System.Workflow.Runtime.Tracking;
 using System.Workflow.Activities;
 using System.Workflow.Runtime;
 using System.Workflow.Runtime.Hosting;
 using System.Workflow.ComponentModel;
-using Vis.Web.Common;
 namespace 仿真.系统
 {
       /// <summary>

@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 namespace 仿真.系统
 {
+    public interface 系统管理32_a : IAttributeBase { }
     /// <summary>
     /// 数据接口类，用于定义各种接口
     /// </summary>

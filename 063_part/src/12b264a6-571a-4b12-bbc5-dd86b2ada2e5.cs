@@ -17,6 +17,7 @@ public 批量创建电子表格57254944Impl()
 				}catch(Exception e){throw new Exception(e.Message);}
 		}
 }
+public interface 批量创建电子表格57254944_a : IAttributeBase { }
 public interface 批量创建电子表格57254944_m{
 		[Vis.Framework.Core.IsEvent("false")]
 		void Init( );

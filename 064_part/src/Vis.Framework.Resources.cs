@@ -71,6 +71,7 @@ namespace 仿真.资源
             }
         }
     }
+    public interface 模型资源57255894_a : IAttributeBase { }
     public interface 模型资源57255894_m
     {
         [Vis.Framework.Core.IsEvent(@"false")]

@@ -201,6 +201,7 @@ namespace 可视化.公用UI逻辑
         }
     }
 
+    public interface 资源上传UI逻辑57255791_a : Vis.Framework.Core.IAttributeBase { }
     public interface 资源上传UI逻辑57255791_m
     {
         /// <param name="self场景部件文件组">传出参数</param> 

@@ -3,6 +3,7 @@ namespace 管理端控件.系统
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 数据监控控件57244478_a : IAttributeBase { }
 	/// <summary>
 	/// The root component implements this contract; both methods have empty bodies there.
 	/// </summary>

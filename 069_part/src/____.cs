@@ -183,6 +183,7 @@ namespace 仿真.资源
 
     }
 
+	public interface 部件资源57252441_a : IAttributeBase { }
 	public interface 部件资源57252441_m
 	{
 		[IsEvent("false")]

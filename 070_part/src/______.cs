@@ -4,6 +4,7 @@ using System.Windows.Controls;
 
 namespace 管理端可视化.各种规则表格
 {
+	public interface 规则普通表格57260412_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the rule table host, with an Init hook and the name-based dispatcher.
 	/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.数据
 {
+    public interface 用户排名普通表格57283406_a : IAttributeBase { }
     /// <summary>
     /// Contract for the top-level table. Unlike its children, it also declares an Init step.
     /// </summary>

@@ -4,6 +4,7 @@ using System.IO.Pipes;
 using Vis.Framework.Core;
 namespace 仿真.系统
 {
+	public interface 行政区划57244871_a : IAttributeBase { }
 	/// <summary>
 	///行政区划
 	/// </summary>

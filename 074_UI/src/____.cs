@@ -58,6 +58,7 @@ namespace 可视化.公用UI逻辑
 }
 namespace 可视化.公用UI逻辑
 {
+    public interface U排名助手57250857_a : Vis.Framework.Core.IAttributeBase { }
     public interface U排名助手57250857_m
     {
         [Vis.Framework.Core.IsEventAttribute(@"false")]

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.用户
 {
+    public interface 邀请码普通表格57286810_a : IAttributeBase { }
     public interface 邀请码普通表格57286810_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.各种规则表格
 {
+	 public interface VIP套餐电子表格57246475_a : IAttributeBase { }
 	 /// <summary>
 	 /// Contract for the top-level sheet component. Init and Execute are called by name, so keep
 	 /// these signatures.

@@ -22,6 +22,7 @@ namespace 界面.界面入口
     	{
     	}
     }
+    public interface 自动备份界面57266282_a : IAttributeBase { }
     /// <summary>
     /// Implementers provide only the name-dispatched Execute entry point.
     /// </summary>

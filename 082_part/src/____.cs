@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.资源
 {
+    public interface 作品资源57244572_a : IAttributeBase { }
     /// <summary>
     /// 作品资源：对应初始化文件仿真.dfs中‘作品资源’对象定义的接口文件[11273]。
     ///

@@ -34,6 +34,7 @@ namespace 管理端控件.用户
         
     }
 
+    public interface 定价管理控件57244409_a : IAttributeBase { }
     /// <summary>
     /// Keep Initilize spelled as is; interface and class must match.
     /// </summary>

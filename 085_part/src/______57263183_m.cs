@@ -1,5 +1,6 @@
 namespace 管理端控件.数据
 {
+	public interface 数据总览控件57263183_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for the overview panel; 组标题 returns its three titles through ref parameters.
 	/// </summary>

@@ -2,6 +2,7 @@ namespace 用户.排名 {
 	using Vis.Framework.Core;
 	
 	
+	public interface 排名助手57250728_a : IAttributeBase { }
 	public interface 排名助手57250728_m {
 		
 		/// <summary>

@@ -7,6 +7,7 @@ using System;
 namespace 管理端控件.数据
 {
     // 官方作品控件57278127
+    public interface 官方作品控件57278127_a : IAttributeBase { }
     public interface 官方作品控件57278127_m
     {
         [IsEvent("false")]

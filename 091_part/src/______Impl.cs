@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户
 {
+    public interface 试用规则控件57244421_a : IAttributeBase { }
     public interface 试用规则控件57244421_m
     {
         [IsEvent("false")]

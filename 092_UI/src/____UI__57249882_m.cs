@@ -1,5 +1,6 @@
 namespace 可视化.公用UI逻辑
 {
+	public interface 用户排名UI逻辑57249882_a : Vis.Framework.Core.IAttributeBase { }
 	public interface 用户排名UI逻辑57249882_m
 	{
 		/// <summary>

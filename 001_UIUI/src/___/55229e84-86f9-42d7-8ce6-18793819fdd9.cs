@@ -2,7 +2,6 @@ using System;
 using Vis.Framework.Core;
 
 
-using Microsoft.Office.Interop.Excel;
 
 
 
@@ -11,6 +10,7 @@ using System.Windows.Forms;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导用户
 {
+    public interface 导用户57296605_a : IAttributeBase { }
     /// <summary>
     /// Contract for the user export: expiry filters, paging, and file export.
     /// </summary>

@@ -2,7 +2,6 @@ using System;
 using Vis.Framework.Core;
 
 
-using Microsoft.Office.Interop.Excel;
 
 
 
@@ -11,6 +10,7 @@ using System.Windows.Forms;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单
 {
+    public interface 导账单57300110_a : IAttributeBase { }
     /// <summary>
     /// Contract for bill export: paging indexes across the three record kinds, the time-range
     /// condition, the account list, and the file export.

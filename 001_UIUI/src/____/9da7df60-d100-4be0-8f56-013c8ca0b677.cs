@@ -1,7 +1,6 @@
 using Vis.Framework.Core;
 
 
-using Microsoft.Office.Interop.Excel;
 
 
 
@@ -10,6 +9,7 @@ using System.Windows.Forms;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.常量构件
 {
+    public interface 常量构件57297130_a : IAttributeBase { }
     public interface 常量构件57297130_m
     {
         [IsFixed("true")]

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 namespace 管理端控件.用户.用户信息控件.助手
 
 {
+    public interface 助手57253133_a : IAttributeBase { }
     public interface 助手57253133_m
     {	
 		/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
 
 
 namespace 管理端控件.用户.用户信息控件.助手

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
-using Vis.Core.LogService;
-using Vis.Data.Base;
 
 
 namespace 管理端控件.用户.用户信息控件.导出UI逻辑

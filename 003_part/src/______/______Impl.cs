@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
 using System.Windows.Forms;
-using Vis.Core.LogService;
 
 
 

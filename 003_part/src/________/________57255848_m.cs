@@ -1,12 +1,10 @@
 using Vis.Framework.Core;
-using Vis.ExcelBuilder;
-using RJ;
-using Vis.Data.DataManagement;
 
 
 
 namespace 管理端控件.用户.用户信息控件.修改内部用户界面
 {
+	public interface 修改内部用户界面57255848_a : IAttributeBase { }
 	public interface 修改内部用户界面57255848_m
 	{
         [IsEvent("false")]

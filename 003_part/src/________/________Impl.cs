@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
-using Vis.Core.LogService;
-using Vis.UI;
-using Vis.Data.Base;
-using Vis.Data.Base.Interface;
-using Vis.Data.DataManagement;
-using Vis.Function.Base;
 
 
 namespace 管理端控件.用户.用户信息控件.修改内部用户界面

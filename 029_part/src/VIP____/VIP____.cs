@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.VIP套餐分类
 {
+	public interface VIP套餐分类128_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the package category component; its members are reached directly or through
 	/// Execute by name.

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号
 {
+	public interface 账号84_a : IAttributeBase { }
 	/// <summary>
 	/// Account contract covering reconciliation, trial dates, refunds, transfers and expiry
 	/// reduction.

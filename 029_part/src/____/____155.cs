@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.常量构件
 {
+	public interface 常量构件155_a : IAttributeBase { }
 	/// <summary>
 	/// Constants component that is reachable only through Execute.
 	/// </summary>

@@ -1,10 +1,9 @@
-using COMMON;
-using InterFace.ImplClass;
 using Vis.Framework.Core;
 
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters
 {
+    public interface InputParamters201_a : IAttributeBase { }
     /// <summary>
     /// Contract for the balance-payment check, online-time text and user import. Execute must
     /// dispatch these by name.

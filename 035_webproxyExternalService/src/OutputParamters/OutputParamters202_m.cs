@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region OutputParamters202对象接口
 	
+		public interface OutputParamters202_a : IAttributeBase { }
 		/// <summary>
 		/// OutputParamters202对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.助手
 {
 	#region 助手424对象接口
 	
+		public interface 助手424_a : IAttributeBase { }
 		/// <summary>
 		/// 助手424对象接口
 		/// </summary>

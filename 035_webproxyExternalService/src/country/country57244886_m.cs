@@ -6,6 +6,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country
 {
 	#region country57244886对象接口
 	
+		public interface country57244886_a : IAttributeBase { }
 		/// <summary>
 		/// country57244886对象接口
 		/// </summary>

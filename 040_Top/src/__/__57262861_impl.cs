@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.助手
 {
@@ -61,6 +60,7 @@ namespace 控件.管理端控件.Top用户信息控件.助手
         #endregion
     }
 
+    public interface 助手57262861_a : IAttributeBase { }
     public interface 助手57262861_m
     {
         [IsEvent("false")]

@@ -1,5 +1,4 @@
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面
 {
@@ -34,6 +33,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面
         #endregion
     }
 
+    public interface 个人中心界面57255534_a : IAttributeBase { }
     public interface 个人中心界面57255534_m
     {
         [IsEvent("false")]

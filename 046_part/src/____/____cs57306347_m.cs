@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.财务账单控件.退款窗口
 {
+    public interface 退款窗口57306347_a : IAttributeBase { }
     /// <summary>
     /// 确定前处理 may rewrite Link付款方式 to 3006, so callers must read the ref value back rather than
     /// reuse their own.

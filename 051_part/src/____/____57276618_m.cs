@@ -2,6 +2,7 @@ using System;
 using Vis.Framework.Core;
 
 namespace 管理端控件.数据.资源热度控件.公用助手 {
+	public interface 公用助手57276618_a : IAttributeBase { }
 	/// <summary>
 	/// Delimited-text helpers. Each character of 分割符 acts as a separate delimiter.
 	/// </summary>

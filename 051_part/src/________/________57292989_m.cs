@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 
 namespace 管理端控件.数据.资源热度控件.取统计图数据助手 {
+	public interface 取统计图数据助手57292989_a : IAttributeBase { }
 	/// <summary>
 	/// 加点 appends one point to a ";"-separated chart data string.
 	/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.Log常量
 {
+    public interface Log常量57244163_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

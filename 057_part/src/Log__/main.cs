@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Core.ServiceFramework;
 
 namespace 用户.用户.用户集.Log常量
 {

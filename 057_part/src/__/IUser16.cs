@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户
 {
+    public interface 用户83_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

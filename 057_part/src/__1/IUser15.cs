@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.常量1
 {
+    public interface 常量1157_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

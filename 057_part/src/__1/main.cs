@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Core.ServiceFramework;
-using Vis.Business.Frame;
-using Vis.EntityCore;
-using Vis.EntityCore.WEBUI;
 
 namespace 用户.用户.用户集.常量1
 {

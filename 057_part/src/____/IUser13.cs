@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.升级规则
 {
+    public interface 升级规则57244187_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

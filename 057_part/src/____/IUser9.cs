@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.公用助手
 {
+    public interface 公用助手158_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

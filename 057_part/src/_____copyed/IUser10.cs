@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.公用助手_copyed
 {
+    public interface 公用助手_copyed57269113_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.AdminEntry.常量构件
 {
+	public interface 常量构件57245806_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the component's name-based dispatch.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.AdminEntry.管理端登录窗口
 {
+	public interface 管理端登录窗口19_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the login window: show, remember toggles, title lookup.
 	/// </summary>

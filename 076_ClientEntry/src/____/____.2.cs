@@ -6,6 +6,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.常量构件
 {
+    public interface 常量构件57247520_a : IAttributeBase { }
     /// <summary>
     /// Constants component: reachable only through name-based Execute dispatch.
     /// </summary>

@@ -2,7 +2,6 @@ using System;
 using Vis.Framework.Core;
 using System.IO; 
 using System.Runtime.InteropServices;
-using Vis.Framework.Core.Attributes; 
 
 namespace 界面.界面入口.ClientEntry.下载窗口
 {

@@ -1,7 +1,6 @@
 using System;
 using Vis.Framework.Core;
 using System.Runtime.InteropServices;
-using Vis.Framework.Core.Attributes; 
 
 namespace 界面.界面入口.ClientEntry.官方资源UI逻辑
 	{

@@ -9,6 +9,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.比赛登录窗口
 {
+    public interface 比赛登录窗口57302167_a : IAttributeBase { }
     public interface 比赛登录窗口57302167_m
     {
         [IsEvent("false")]

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体
 {
+    public interface 客户端主窗体9_a : IAttributeBase { }
     /// <summary>
     /// Main client window: resource and work popularity lookups, the contest user string built from
     /// login results, and process shutdown.

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端登录窗口
 {
+    public interface 客户端登录窗口57247786_a : IAttributeBase { }
     /// <summary>
     /// Standard client login window: remembered passwords stored in a file, registration prompts,
     /// the resend countdown, title, caps-lock state and window position.

@@ -1,5 +1,6 @@
 namespace 可视化.公用可视化.账号组合框.行
 {
+    public interface 行57247989_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 行57247989的接口.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 可视化.公用可视化.账号组合框.助手
 {
+    public interface 助手57257740_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 助手57257740的接口.
     /// </summary>

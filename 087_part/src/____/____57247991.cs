@@ -1,5 +1,6 @@
 namespace 可视化.公用可视化.账号组合框.常量构件
 {
+    public interface 常量构件57247991_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 常量构件57247991的接口.
     /// </summary>

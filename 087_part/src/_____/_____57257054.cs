@@ -1,5 +1,6 @@
 namespace 可视化.公用可视化.账号组合框.行政区域行
 {
+    public interface 行政区域行57257054_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 行政区域行57257054的接口.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 可视化.公用可视化.账号组合框.试用规则行
 {
+    public interface 试用规则行57273687_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 试用规则行57273687的接口.
     /// </summary>

@@ -3,7 +3,6 @@ using Vis.Framework.Core;
 
 
 
-using Microsoft.Office.Interop.Excel;
 
 
 
@@ -12,6 +11,7 @@ using System.Windows.Forms;
 
 namespace 可视化.公用UI逻辑
 {
+    public interface 导出UI逻辑57297618_a : IAttributeBase { }
     /// <summary>
     /// Contract for the export UI logic, invoked by name through Execute.
     /// </summary>

@@ -6,6 +6,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单.绑退款
 {
+    public interface 绑退款57306242_a : IAttributeBase { }
     /// <summary>
     /// Must stay in step with 绑退款57306242Impl, whose Execute unpacks arguments in this same order.
     /// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单.绑充值
 {
+    public interface 绑充值57300114_a : IAttributeBase { }
     /// <summary>
     /// Contract for binding recharge rows to the bill exporter.
     /// </summary>

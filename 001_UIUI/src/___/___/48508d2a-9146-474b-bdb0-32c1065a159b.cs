@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单.绑用户
 {
+    public interface 绑用户57326966_a : IAttributeBase { }
     /// <summary>
     /// Contract for binding user rows to the bill export.
     /// </summary>

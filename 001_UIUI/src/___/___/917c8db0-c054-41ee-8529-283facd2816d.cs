@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单.绑消费
 {
+    public interface 绑消费57300112_a : IAttributeBase { }
     /// <summary>
     /// Contract for binding purchase rows to the bill exporter.
     /// </summary>

@@ -1,7 +1,6 @@
 using Vis.Framework.Core;
 
 
-using Microsoft.Office.Interop.Excel;
 
 
 
@@ -10,6 +9,7 @@ using System.Windows.Forms;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导用户.绑用户账号
 {
+    public interface 绑用户账号57296189_a : IAttributeBase { }
     /// <summary>
     /// Contract for adding one user row. Online time is passed as ticks.
     /// </summary>

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.助手
 {
+    public interface 助手57258724_a : IAttributeBase { }
     public interface 助手57258724_m
     {
 		[IsEvent("false")]

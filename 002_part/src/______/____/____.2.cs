@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.常量构件
 {
+    public interface 常量构件57258723_a : IAttributeBase { }
     public interface 常量构件57258723_m
     {
 

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.时组合框
 {
+    public interface 时组合框57258772_a : IAttributeBase { }
     public interface 时组合框57258772_m
     {
 

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.备份表格
 {
+    public interface 备份表格57258739_a : IAttributeBase { }
     public interface 备份表格57258739_m
     {
 		[IsEvent("false")]

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.星期组合框
 {
+    public interface 星期组合框57258721_a : IAttributeBase { }
     public interface 星期组合框57258721_m
     {
 

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.号数组合框
 {
+    public interface 号数组合框57258719_a : IAttributeBase { }
     public interface 号数组合框57258719_m
     {
 

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.公用助手_copyed
 {
+    public interface 公用助手_copyed57265047_a : IAttributeBase { }
     public interface 公用助手_copyed57265047_m
     {
 		[IsEvent("false")]

@@ -1,12 +1,10 @@
 using Vis.Framework.Core;
-using Vis.ExcelBuilder;
-using RJ;
-using Vis.Data.DataManagement;
 
 
 
 namespace 管理端控件.用户
 {
+	public interface 用户信息控件57244401_a : IAttributeBase { }
 	/// <summary>
 	/// Contract implemented by the root control. Execute is the generic entry point that takes the
 	/// method name and an in/out parameter array.

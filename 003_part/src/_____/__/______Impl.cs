@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.Function.Base;
-using Vis.UI.Base;
-using Vis.Function.BizType.核心业务逻辑;
-using Vis.Data.Base;
-using Vis.Core.LogService;
 
 
 

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Function.Base;
-using RJ;
-using Vis.UI.Base;
-using Vis.Function.BizType.核心业务逻辑;
-using Vis.Core.LogService;
 
 
 namespace 管理端控件.用户.用户信息控件.批量注册界面.助手

@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Function.Base;
-using RJ;
 using System.Windows.Forms;
-using Vis.UI.Base;
-using Vis.Function.BizType.核心业务逻辑;
-using Vis.Core.LogService;
 
 
 namespace 管理端控件.用户.用户信息控件.批量注册界面.所属代理组合框

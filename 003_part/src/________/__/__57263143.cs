@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.助手
 
 {
+    public interface 助手57263143_a : IAttributeBase { }
     public interface 助手57263143_m
     {	
 		/// <summary>

@@ -1,12 +1,10 @@
 using Vis.Framework.Core;
-using Vis.ExcelBuilder;
-using RJ;
-using Vis.Data.DataManagement;
 
 
 
 namespace 管理端控件.用户.用户信息控件.修改内部用户界面.助手
 {
+	public interface 助手57263143_a : IAttributeBase { }
 	public interface 助手57263143_m
 	{
         /// <summary>

@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Function.Base;
-using RJ;
 using System.Windows.Forms;
-using Vis.UI.Base;
-using Vis.Core.LogService;
 
 
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.账号

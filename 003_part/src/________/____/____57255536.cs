@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.用户账号
 
 {
+    public interface 用户账号57255536_a : IAttributeBase { }
     public interface 用户账号57255536_m
     {	
 		/// <summary>

@@ -1,12 +1,10 @@
 using Vis.Framework.Core;
-using Vis.ExcelBuilder;
-using RJ;
-using Vis.Data.DataManagement;
 
 
 
 namespace 管理端控件.用户.用户信息控件.修改内部用户界面.常量构件
 {
+	public interface 常量构件57255649_a : IAttributeBase { }
 	public interface 常量构件57255649_m
 	{
 		[IsFixed("true"), IsEvent("false")]

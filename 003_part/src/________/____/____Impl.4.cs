@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
-using Vis.Core.LogService;
-using Vis.Data.Base;
 using System.Windows.Forms;
 
 

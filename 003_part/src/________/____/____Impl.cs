@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
-using Vis.Core.LogService;
 
 
 

@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Function.Base;
-using RJ;
-using Vis.UI.Base;
-using Vis.Function.BizType.核心业务逻辑;
-using Vis.Core.LogService;
-using Vis.Data.Base;
 
 
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.代理组合框

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.仿真入口.SimEntry.资源管理
 {
+    public interface 资源管理57248217_a : IAttributeBase { }
     /// <summary>
     /// Any implementation must take a method name and arguments and return nothing.
     /// </summary>

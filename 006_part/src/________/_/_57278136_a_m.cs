@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表
 	
 	#endregion
 	
+	public interface 表57278136_a : IAttributeBase { }
 	/// <summary>
 	/// 表格实体
 	/// </summary>

@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.常量构件
 	
 	#endregion
 	
+	public interface 常量构件57278392_a : IAttributeBase { }
 	/// <summary>
 	/// 常量构件实体
 	/// </summary>

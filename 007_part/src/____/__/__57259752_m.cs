@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 系统.更新.更新管理.助手
 {
+    public interface 助手57259752_a : IAttributeBase { }
     public interface 助手57259752_m
     {
         /// <summary>

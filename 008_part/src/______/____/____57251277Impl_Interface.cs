@@ -2,6 +2,7 @@ using System;
 
 namespace 管理端控件.系统.系统管理控件.常量构件
 {
+    public interface 常量构件57251277_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Caching;
-using System.Composition;
 using Vis.Framework.Core;
 
 namespace 管理端控件.系统.系统管理控件.备份恢复控件0

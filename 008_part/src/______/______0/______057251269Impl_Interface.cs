@@ -2,6 +2,7 @@ using System;
 
 namespace 管理端控件.系统.系统管理控件.备份恢复控件0
 {
+    public interface 备份恢复控件057251269_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Caching;
-using System.Composition;
 using Vis.Framework.Core;
 using System.Data.SqlClient;
 using System.Web;

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 
 namespace 管理端控件.系统.系统管理控件.数据监控控件1
 {
+    public interface 数据监控控件157251271_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

@@ -7,10 +7,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Caching;
-using System.Composition;
 using Vis.Framework.Core;
 using System.Web;
-using Vis.Framework.Core.Common;
 
 namespace 管理端控件.系统.系统管理控件.软件版本控件2
 {

@@ -2,6 +2,7 @@ using System;
 
 namespace 管理端控件.系统.系统管理控件.软件版本控件2
 {
+    public interface 软件版本控件257251273_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace 管理端控件.系统.系统管理控件.系统参数控件3
 {
+    public interface 系统参数控件357251275_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Summary description for Interface.
     /// </summary>

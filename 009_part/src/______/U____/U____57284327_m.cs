@@ -1,4 +1,5 @@
 namespace 管理端控件.数据.用户排名控件.U排名助手 {
+    public interface U排名助手57284327_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract for this helper: only the name-based Execute entry point.
     /// </summary>

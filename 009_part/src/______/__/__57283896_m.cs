@@ -1,4 +1,5 @@
 namespace 管理端控件.数据.用户排名控件.助手 {
+    public interface 助手57283896_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Paging contract. Note the order: the end rank comes before the start rank in 计算起止排名.
     /// </summary>

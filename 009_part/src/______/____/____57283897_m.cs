@@ -1,4 +1,5 @@
 namespace 管理端控件.数据.用户排名控件.常量构件 {
+    public interface 常量构件57283897_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract for the constants part: only the name-based Execute entry point.
     /// </summary>

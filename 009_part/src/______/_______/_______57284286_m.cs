@@ -1,4 +1,5 @@
 namespace 管理端控件.数据.用户排名控件.市_公用组合框 {
+    public interface 市_公用组合框57284286_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract for the city picker: only the name-based Execute entry point.
     /// </summary>

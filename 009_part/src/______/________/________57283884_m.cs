@@ -1,4 +1,5 @@
 namespace 管理端控件.数据.用户排名控件.场景_公用组合框 {
+    public interface 场景_公用组合框57283884_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract for the scene picker: only the name-based Execute entry point.
     /// </summary>

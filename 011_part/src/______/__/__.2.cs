@@ -26,6 +26,7 @@ namespace 管理端控件.用户.用户详情控件.绑市
 		}
 	}
 
+	public interface 绑市57259842_a : IAttributeBase { }
 	public interface 绑市57259842_m
 	{
 		[IsEvent("false")]

@@ -26,6 +26,7 @@ namespace 管理端控件.用户.用户详情控件.绑省
 		}
 	}
 
+	public interface 绑省57259840_a : IAttributeBase { }
 	public interface 绑省57259840_m
 	{
 		[IsFixed("true")]

@@ -91,6 +91,7 @@ namespace 管理端控件.用户.用户详情控件.助手
 		}
 	}
 
+	public interface 助手57263145_a : IAttributeBase { }
 	public interface 助手57263145_m
 	{
 		[IsEvent("false")]

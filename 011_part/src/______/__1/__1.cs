@@ -23,6 +23,7 @@ namespace 管理端控件.用户.用户详情控件.用户1
 		}
 	}
 
+	public interface 用户157253134_a : IAttributeBase { }
 	public interface 用户157253134_m
 	{
 		[IsEvent("false")]

@@ -23,6 +23,7 @@ namespace 管理端控件.用户.用户详情控件.常量构件
 		}
 	}
 
+	public interface 常量构件57253405_a : IAttributeBase { }
 	public interface 常量构件57253405_m
 	{
 		[IsFixed("true")]

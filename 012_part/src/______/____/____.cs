@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.常量构件
 {
+    public interface 常量构件57255297_a : Vis.Framework.Core.IAttributeBase { }
     public interface 常量构件57255297_m
     {
         [Vis.Framework.Core.IsFixed("true")]

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.活跃度控件
 {
+    public interface 活跃度控件57255295_a : Vis.Framework.Core.IAttributeBase { }
     public interface 活跃度控件57255295_m
     {
         [Vis.Framework.Core.IsFixed("true")]

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.官方作品控件
 {
+    public interface 官方作品控件57278128_a : Vis.Framework.Core.IAttributeBase { }
     public interface 官方作品控件57278128_m
     {
         [Vis.Framework.Core.IsFixed("true")]

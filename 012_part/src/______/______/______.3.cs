@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.数据总览控件
 {
+    public interface 数据总览控件57263734_a : Vis.Framework.Core.IAttributeBase { }
     public interface 数据总览控件57263734_m
     {
         [Vis.Framework.Core.IsFixed("true")]

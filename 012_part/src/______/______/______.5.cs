@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.用户排名控件
 {
+    public interface 用户排名控件57283385_a : Vis.Framework.Core.IAttributeBase { }
     public interface 用户排名控件57283385_m
     {
         [Vis.Framework.Core.IsFixed("true")]

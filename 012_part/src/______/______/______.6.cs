@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.资源热度控件
 {
+    public interface 资源热度控件57255289_a : Vis.Framework.Core.IAttributeBase { }
     public interface 资源热度控件57255289_m
     {
         [Vis.Framework.Core.IsFixed("true")]

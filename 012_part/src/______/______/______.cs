@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据分析控件.学习时间控件
 {
+    public interface 学习时间控件57255293_a : Vis.Framework.Core.IAttributeBase { }
     public interface 学习时间控件57255293_m
     {
         [Vis.Framework.Core.IsFixed("true")]

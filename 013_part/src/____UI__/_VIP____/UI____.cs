@@ -30,7 +30,6 @@ namespace 管理端可视化.逻辑.定价管理UI逻辑.绑VIP套餐分类
         [IsEvent("false")]
         void 处理有效期获取(long 起始时间Ticks, bool 长期有效,ref string self起始日期,ref string self结束日期, ref long 结束时间Ticks);
     }
-    [Serializable]
     [XmlInclude(typeof(绑VIP套餐分类57246091Impl))]
     [ServiceContract(SessionMode = SessionMode.Allowed)]
     [Guid("23e30541-d7f0-431a-8b3c-8da59eef8549")]
@@ -136,7 +135,6 @@ namespace 管理端可视化.逻辑.定价管理UI逻辑.绑VIP套餐分类.绑�
         [IsFixed("true")]
         void Execute(string c_method, object[] c___paramters);
     }
-    [Serializable]
     [XmlInclude(typeof(绑套餐57246094Impl))]
     [ServiceContract(SessionMode = SessionMode.Allowed)]
     [Guid("c8057787-dee6-4a5f-be48-983d2be3c9c6")]
@@ -183,7 +181,6 @@ namespace 管理端可视化.逻辑.定价管理UI逻辑.绑VIP套餐分类.绑�
         [IsEvent("false")]
         void Execute(string c_method, object[] c___paramters);
     }
-    [Serializable]
     [XmlInclude(typeof(绑权限57246093Impl))]
     [ServiceContract(SessionMode = SessionMode.Allowed)]
     [Guid("fc534eac-fade-4970-b8c9-b2dc8fce3a5b")]

@@ -20,7 +20,6 @@ namespace 管理端可视化.逻辑.定价管理UI逻辑.常量构件
         [IsFixed("true")]
         void Execute(string c_method, object[] c___paramters);
     }
-    [Serializable]
     [XmlInclude(typeof(常量构件57246092Impl))]
     [ServiceContract(SessionMode = SessionMode.Allowed)]
     [Guid("5df15015-3bcc-45d0-ab49-16d9e2482aca")]

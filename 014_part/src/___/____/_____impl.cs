@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Domain.DomainService;
-using Vis.Framework.DomainService.Core;
-using Vis.Framework.Domain.Entity.Core;
-using Vis.Framework.Domain.Repository;
-using Vis.Framework.Domain.Repository.Core;
-using Vis.Framework.Domain.Vo;
-using Vis.Framework.Entity.Core;
-using Vis.Framework.Functional.DomainFunc;
 
 namespace 仿真.系统.验证码.常量构件
 {
@@ -29,6 +21,7 @@ namespace 仿真.系统.验证码.常量构件
 
 	}
 
+	public interface 常量构件57245112_a : IAttributeBase { }
 	/// <summary>
 	/// Dispatch contract: the method name selects the operation and the parameter array carries its
 	/// arguments.

@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Domain.DomainService;
-using Vis.Framework.DomainService.Core;
-using Vis.Framework.Domain.Entity.Core;
-using Vis.Framework.Domain.Repository;
-using Vis.Framework.Domain.Repository.Core;
-using Vis.Framework.Domain.Vo;
-using Vis.Framework.Entity.Core;
-using Vis.Framework.Functional.DomainFunc;
 
 namespace 仿真.系统.验证码.手机验证码
 {
@@ -29,6 +21,7 @@ namespace 仿真.系统.验证码.手机验证码
 
 	}
 
+	public interface 手机验证码57245111_a : IAttributeBase { }
 	/// <summary>
 	/// Same dispatch shape as the other components: a method name plus a positional parameter
 	/// array.

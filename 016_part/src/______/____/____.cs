@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.用户管理控件.常量构件
 {
+    public interface 常量构件57247115_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

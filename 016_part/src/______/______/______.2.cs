@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.用户管理控件.用户信息控件
 {
+    public interface 用户信息控件57247116_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.用户管理控件.试用规则控件
 {
+    public interface 试用规则控件57246510_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.用户管理控件.财务账单控件
 {
+    public interface 财务账单控件57299480_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.用户管理控件.定价管理控件
 {
+    public interface 定价管理控件57246142_a : IAttributeBase { }
     /// <summary>
     /// 接口
     /// </summary>

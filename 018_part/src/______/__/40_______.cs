@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.助手
 {
+    public interface 助手57260807_a : IAttributeBase { }
     /// <summary>
     /// Generic entry point for this helper; callers pass a method name and its arguments as an
     /// object array instead of calling typed members.

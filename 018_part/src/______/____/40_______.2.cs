@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.规则表格
 {
+    public interface 规则表格57260487_a : IAttributeBase { }
     /// <summary>
     /// The rule table exposes only the generic Execute entry point, which takes a method name and
     /// an argument array.

@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.常量构件
 {
+    public interface 常量构件57260808_a : IAttributeBase { }
     /// <summary>
     /// The constants component exposes only the generic Execute entry point, which takes a method
     /// name and an argument array.

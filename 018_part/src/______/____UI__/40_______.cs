@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.各种规则UI逻辑
 {
+    public interface 各种规则UI逻辑57246504_a : IAttributeBase { }
     /// <summary>
     /// Contract for the rule UI logic; every call goes through Execute with a method name and an
     /// untyped argument array.

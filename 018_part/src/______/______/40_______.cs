@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.新建修改界面
 {
+    public interface 新建修改界面57260707_a : IAttributeBase { }
     /// <summary>
     /// Show is the only typed member; any other operation must be reached through Execute by method
     /// name.

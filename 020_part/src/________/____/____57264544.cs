@@ -1,14 +1,6 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Vis.Classes2;
-using Vis.DataManager;
-using Vis.DataParse;
-using Vis.DataType;
-using Vis.Exceptions;
-using Vis.Modules;
-using Vis.Renders;
-using Vis.Storage;
 
 namespace 管理端可视化.用户.定价套餐普通表格.常量构件
 {

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.公用.公用助手.常量构件
 {
+    public interface 常量构件150_a : IAttributeBase { }
     /// <summary>
     /// 自动化生成自定义构件接口代码(请实现该接口)
     /// </summary>

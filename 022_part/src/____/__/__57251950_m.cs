@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.系统.支付参数.微信
 {
+	public interface 微信57251950_a : IAttributeBase { }
 	public interface 微信57251950_m
 	{
 		/// <summary>

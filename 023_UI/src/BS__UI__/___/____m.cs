@@ -1,5 +1,6 @@
 namespace 可视化.公用UI逻辑.BS用户UI逻辑.绑用户
 {
+    public interface 绑用户57293277_a : Vis.Framework.Core.IAttributeBase { }
     public interface 绑用户57293277_m
     {
         /// <summary>

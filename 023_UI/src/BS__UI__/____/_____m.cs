@@ -1,5 +1,6 @@
 namespace 可视化.公用UI逻辑.BS用户UI逻辑.常量构件
 {
+    public interface 常量构件57293303_a : Vis.Framework.Core.IAttributeBase { }
     public interface 常量构件57293303_m
     {
         /// <summary>

@@ -25,6 +25,7 @@ namespace 管理端可视化.用户.最终用户电子表格.电子表格
 		}
 	}
 
+	public interface 电子表格57252448_a : IAttributeBase { }
 	public interface 电子表格57252448_m
 	{
 		[IsEvent("false")]

@@ -3,6 +3,7 @@ namespace 管理端可视化.用户.最终用户普通表格.表
     using System.Xml.Serialization;
     using Vis.Framework.Core;
     
+    public interface 表57254692_a : IAttributeBase { }
     /// <summary>
     /// Contract for the expiry-range filters, both returned as ticks starting at local midnight
     /// today.

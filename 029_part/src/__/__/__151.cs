@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号.助手
 {
+	public interface 助手151_a : IAttributeBase { }
 	/// <summary>
 	/// Expiry helper contract; each result comes back as a matching Ticks and text pair.
 	/// </summary>

@@ -147,6 +147,7 @@ namespace 用户.账号
 		#endregion
 	}
 	
+	public interface 账户管理79_a : IAttributeBase { }
 	/// <summary>
 	/// Execute's dispatch names must match these member names exactly.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号.退款订单
 {
+	public interface 退款订单57304203_a : IAttributeBase { }
 	/// <summary>
 	/// Refund order contract with creation, completion and abnormal close.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号.试用记录
 {
+	public interface 试用记录81_a : IAttributeBase { }
 	/// <summary>
 	/// Trial record contract that tracks used and remaining trial time in Ticks.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号.消费订单
 {
+	public interface 消费订单86_a : IAttributeBase { }
 	/// <summary>
 	/// Consumption order contract.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.账号.充值订单
 {
+	public interface 充值订单87_a : IAttributeBase { }
 	/// <summary>
 	/// Top-up order contract.
 	/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.账号.账户管理.试用规则.试用规则_c
 {
+	public interface 试用规则_c57260673_a : IAttributeBase { }
 	/// <summary>
 	/// Trial rule contract that is reachable only through Execute.
 	/// </summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Discuz.TemplateEngine.清一色;
-using Vis.Framework.Discuz.Entity.清一色;
-using Vis.Framework.Discuz.Data.清一色;
 using 管理端控件.数据.用户区域控件.助手;
 
 namespace 管理端控件.数据.用户区域控件.用户
@@ -27,6 +24,7 @@ namespace 管理端控件.数据.用户区域控件.用户
         }
     }
 
+    public interface 用户57257096_a : IAttributeBase { }
     /// <summary>
     /// Only Execute is declared. Callers can reach nothing else on this component by name.
     /// </summary>

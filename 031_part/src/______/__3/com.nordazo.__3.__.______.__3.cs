@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Discuz.TemplateEngine.清一色;
-using Vis.Framework.Discuz.Entity.清一色;
-using Vis.Framework.Discuz.Data.清一色;
 using 管理端控件.数据.用户区域控件.公用助手;
 
 namespace 管理端控件.数据.用户区域控件.表格3
@@ -28,6 +25,7 @@ namespace 管理端控件.数据.用户区域控件.表格3
 
     }
 
+    public interface 表格357257093_a : IAttributeBase { }
     /// <summary>
     /// Only Execute is declared. Callers can reach nothing else on this component by name through
     /// the platform.

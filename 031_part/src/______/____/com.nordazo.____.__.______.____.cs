@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Discuz.TemplateEngine.清一色;
-using Vis.Framework.Discuz.Entity.清一色;
-using Vis.Framework.Discuz.Data.清一色;
 
 namespace 管理端控件.数据.用户区域控件.公用助手
 {
@@ -126,6 +123,7 @@ namespace 管理端控件.数据.用户区域控件.公用助手
 
     }
 
+    public interface 公用助手57258594_a : IAttributeBase { }
     public interface 公用助手57258594_m
     {
         [IsEvent("false")]

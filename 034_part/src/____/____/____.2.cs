@@ -1,5 +1,6 @@
 namespace 仿真.资源.资源管理.部件资源
 {
+    public interface 部件资源57252444_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 部件资源
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 仿真.资源.资源管理.作品资源
 {
+    public interface 作品资源57244575_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 作品资源
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 仿真.资源.资源管理.模型资源
 {
+    public interface 模型资源57255895_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// 模型资源
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.省
 {
+    public interface 省57328019_a : IAttributeBase { }
     /// <summary>
     /// By-name entry point only. Outputs return through the argument array.
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户集
 {
+    public interface 绑用户集57245571_a : IAttributeBase { }
     /// <summary>
     /// 上传前处理 returns the local address, remote path and file name by ref. 上传后处理 takes that local
     /// address, so the two must be called in that order.

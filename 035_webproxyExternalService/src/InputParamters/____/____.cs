@@ -6,6 +6,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 {
 	#region 绑验证码对象接口
 	
+		public interface 绑验证码57245128_a : IAttributeBase { }
 		/// <summary>
 		/// 绑验证码对象接口
 		/// </summary>

@@ -1,9 +1,8 @@
-using COMMON;
 using Vis.Framework.Core;
-using InterFace.ImplClass;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户验证UI逻辑
 {
+    public interface 用户验证UI逻辑423_a : IAttributeBase { }
     /// <summary>
     /// By-name entry point only. Ref results are copied back into the same array.
     /// </summary>

@@ -1,9 +1,8 @@
-using COMMON;
 using Vis.Framework.Core;
-using InterFace.ImplClass;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户管理
 {
+    public interface 绑用户管理313_a : IAttributeBase { }
     /// <summary>
     /// By-name entry point only. Ref outputs are returned through the argument array.
     /// </summary>

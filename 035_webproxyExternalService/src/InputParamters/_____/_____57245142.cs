@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账户管理
 {
+    public interface 绑账户管理57245142_a : IAttributeBase { }
     /// <summary>
     /// 转换下单时间 reports success through the int and bool pair and puts any failure text in Link错误日志.
     /// </summary>

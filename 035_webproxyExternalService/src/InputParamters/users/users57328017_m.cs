@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.users
 {
+    public interface users57328017_a : IAttributeBase { }
     /// <summary>
     /// 自查 reports through its ref outputs: 可以创建 for the verdict and 错误原因 for the reason, plus
     /// password.

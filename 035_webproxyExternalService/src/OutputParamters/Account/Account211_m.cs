@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region Account211对象接口
 	
+		public interface Account211_a : IAttributeBase { }
 		/// <summary>
 		/// Account211对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region Bills57251547对象接口
 	
+		public interface Bills57251547_a : IAttributeBase { }
 		/// <summary>
 		/// Bills57251547对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region Jurisdiction57251474对象接口
 	
+		public interface Jurisdiction57251474_a : IAttributeBase { }
 		/// <summary>
 		/// Jurisdiction57251474对象接口
 		/// </summary>

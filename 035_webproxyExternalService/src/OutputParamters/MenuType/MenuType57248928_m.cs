@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region MenuType57248928对象接口
 	
+		public interface MenuType57248928_a : IAttributeBase { }
 		/// <summary>
 		/// MenuType57248928对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region OfficialScene57249257对象接口
 	
+		public interface OfficialScene57249257_a : IAttributeBase { }
 		/// <summary>
 		/// OfficialScene57249257对象接口
 		/// </summary>

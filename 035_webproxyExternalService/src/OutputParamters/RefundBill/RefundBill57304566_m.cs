@@ -6,6 +6,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region RefundBill57304566对象接口
 	
+		public interface RefundBill57304566_a : IAttributeBase { }
 		/// <summary>
 		/// RefundBill57304566对象接口
 		/// </summary>

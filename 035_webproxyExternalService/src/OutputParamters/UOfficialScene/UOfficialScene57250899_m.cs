@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region UOfficialScene57250899对象接口
 	
+		public interface UOfficialScene57250899_a : IAttributeBase { }
 		/// <summary>
 		/// UOfficialScene57250899对象接口
 		/// </summary>

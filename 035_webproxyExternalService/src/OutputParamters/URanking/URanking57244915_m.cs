@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region URanking57244915对象接口
 	
+		public interface URanking57244915_a : IAttributeBase { }
 		/// <summary>
 		/// URanking57244915对象接口
 		/// </summary>

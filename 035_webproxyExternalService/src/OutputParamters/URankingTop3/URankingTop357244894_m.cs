@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region URankingTop357244894对象接口
 	
+		public interface URankingTop357244894_a : IAttributeBase { }
 		/// <summary>
 		/// URankingTop357244894对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region UStudyRecord57250900对象接口
 	
+		public interface UStudyRecord57250900_a : IAttributeBase { }
 		/// <summary>
 		/// UStudyRecord57250900对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region U排名助手57250858对象接口
 	
+		public interface U排名助手57250858_a : IAttributeBase { }
 		/// <summary>
 		/// U排名助手57250858对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑账号57247297对象接口
 	
+		public interface 绑账号57247297_a : IAttributeBase { }
 		/// <summary>
 		/// 绑账号57247297对象接口
 		/// </summary>

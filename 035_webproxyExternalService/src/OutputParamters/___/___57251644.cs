@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑套餐57251644对象接口
 	
+		public interface 绑套餐57251644_a : IAttributeBase { }
 		/// <summary>
 		/// 绑套餐57251644对象接口
 		/// </summary>

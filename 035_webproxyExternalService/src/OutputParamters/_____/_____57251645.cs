@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑套餐类型57251645对象接口
 	
+		public interface 绑套餐类型57251645_a : IAttributeBase { }
 		/// <summary>
 		/// 绑套餐类型57251645对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑消费订单57251674对象接口
 	
+		public interface 绑消费订单57251674_a : IAttributeBase { }
 		/// <summary>
 		/// 绑消费订单57251674对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑充值订单57251676对象接口
 	
+		public interface 绑充值订单57251676_a : IAttributeBase { }
 		/// <summary>
 		/// 绑充值订单57251676对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑微信参数57259997对象接口
 	
+		public interface 绑微信参数57259997_a : IAttributeBase { }
 		/// <summary>
 		/// 绑微信参数57259997对象接口
 		/// </summary>

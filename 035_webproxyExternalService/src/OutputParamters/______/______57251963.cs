@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 绑支付宝参数57251963对象接口
 	
+		public interface 绑支付宝参数57251963_a : IAttributeBase { }
 		/// <summary>
 		/// 绑支付宝参数57251963对象接口
 		/// </summary>

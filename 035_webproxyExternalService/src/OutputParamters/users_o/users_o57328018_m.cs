@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region users_o57328018对象接口
 	
+		public interface users_o57328018_a : IAttributeBase { }
 		/// <summary>
 		/// users_o57328018对象接口
 		/// </summary>

@@ -21,7 +21,7 @@ namespace 界面.界面入口{
 namespace 界面.界面入口.webproxy.常量构件{
   [Serializable]
   [Guid("77ada7a6-0f8a-4127-923b-da8fc618e415")]
-  public class 常量构件425Impl:界面.界面入口.webproxy.常量构件425_a,界面.界面入口.webproxy.常量构件425_m,IExecuteBase{
+  public class 常量构件425Impl:常量构件425_a,常量构件425_m,IExecuteBase{
     
     public 常量构件425Impl( ){
     }
@@ -35,7 +35,7 @@ namespace 界面.界面入口.webproxy.常量构件{
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.country{
   [Serializable]
   [Guid("3ac7c714-7e00-4bdc-9d36-7d3f4742e7c2")]
-  public class country57244886Impl:界面.界面入口.webproxy.界面构件.ExternalService.country57244886_a,界面.界面入口.webproxy.界面构件.ExternalService.country57244886_m,IExecuteBase{
+  public class country57244886Impl:country57244886_a,country57244886_m,IExecuteBase{
     
     public country57244886Impl( ){
     }
@@ -49,7 +49,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country{
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.province.city{
   [Serializable]
   [Guid("ebfddf05-473a-4cd4-bbba-0c5d32ebe852")]
-  public class city57244890Impl:界面.界面入口.webproxy.界面构件.ExternalService.country.province.city57244890_a,界面.界面入口.webproxy.界面构件.ExternalService.country.province.city57244890_m,IExecuteBase{
+  public class city57244890Impl:city57244890_a,city57244890_m,IExecuteBase{
     
     public city57244890Impl( ){
     }
@@ -63,7 +63,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.prov
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.province{
   [Serializable]
   [Guid("f0cefa4e-5142-461c-844e-0000d052a8f2")]
-  public class province57244888Impl:界面.界面入口.webproxy.界面构件.ExternalService.country.province57244888_a,界面.界面入口.webproxy.界面构件.ExternalService.country.province57244888_m,IExecuteBase{
+  public class province57244888Impl:province57244888_a,province57244888_m,IExecuteBase{
     
     public province57244888Impl( ){
     }
@@ -77,7 +77,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.prov
 namespace 界面.界面入口.webproxy.界面构件.ExternalService{
   [Serializable]
   [Guid("a32b754a-ff6b-45e9-8794-a845d2669a19")]
-  public class ExternalService203Impl:界面.界面入口.webproxy.界面构件.ExternalService203_a,界面.界面入口.webproxy.界面构件.ExternalService203_m,IExecuteBase{
+  public class ExternalService203Impl:ExternalService203_a,ExternalService203_m,IExecuteBase{
     
     public ExternalService203Impl( ){
     }
@@ -91,7 +91,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService{
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters{
   [Serializable]
   [Guid("3f36e4a0-9fa6-4e00-85bd-180ba63f66e6")]
-  public class InputParamters201Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters201_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters201_m,IExecuteBase{
+  public class InputParamters201Impl:InputParamters201_a,InputParamters201_m,IExecuteBase{
     
     public InputParamters201Impl( ){
     }
@@ -252,7 +252,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.users{
   [Serializable]
   [Guid("deb53629-ee58-4001-b90b-ff8e8e618093")]
-  public class users57328017Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.users57328017_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.users57328017_m,IExecuteBase{
+  public class users57328017Impl:users57328017_a,users57328017_m,IExecuteBase{
     
     public users57328017Impl( ){
     }
@@ -326,7 +326,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.市{
   [Serializable]
   [Guid("c7219013-f984-4b44-88a6-db4bac757c01")]
-  public class 市57328046Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.市57328046_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.市57328046_m,IExecuteBase{
+  public class 市57328046Impl:市57328046_a,市57328046_m,IExecuteBase{
     
     public 市57328046Impl( ){
     }
@@ -340,7 +340,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户排名UI逻辑{
   [Serializable]
   [Guid("eaf879c2-9f8e-4521-8c3d-499eb3889f9a")]
-  public class 用户排名UI逻辑57250531Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户排名UI逻辑57250531_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户排名UI逻辑57250531_m,IExecuteBase{
+  public class 用户排名UI逻辑57250531Impl:用户排名UI逻辑57250531_a,用户排名UI逻辑57250531_m,IExecuteBase{
     
     public 用户排名UI逻辑57250531Impl( ){
     }
@@ -354,7 +354,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户验证UI逻辑{
   [Serializable]
   [Guid("5f3d3baa-110d-4c36-a976-4563427bff3e")]
-  public class 用户验证UI逻辑423Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户验证UI逻辑423_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.用户验证UI逻辑423_m,IExecuteBase{
+  public class 用户验证UI逻辑423Impl:用户验证UI逻辑423_a,用户验证UI逻辑423_m,IExecuteBase{
     
     public 用户验证UI逻辑423Impl( ){
     }
@@ -368,7 +368,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.省{
   [Serializable]
   [Guid("cf4cfc40-78f5-4ea3-a32b-957c7c484acd")]
-  public class 省57328019Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.省57328019_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.省57328019_m,IExecuteBase{
+  public class 省57328019Impl:省57328019_a,省57328019_m,IExecuteBase{
     
     public 省57328019Impl( ){
     }
@@ -382,7 +382,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑二级邀请码{
   [Serializable]
   [Guid("19ae9ca1-ea49-4ae6-a333-61a450d82eed")]
-  public class 绑二级邀请码57288233Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑二级邀请码57288233_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑二级邀请码57288233_m,IExecuteBase{
+  public class 绑二级邀请码57288233Impl:绑二级邀请码57288233_a,绑二级邀请码57288233_m,IExecuteBase{
     
     public 绑二级邀请码57288233Impl( ){
     }
@@ -396,7 +396,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户管理{
   [Serializable]
   [Guid("f4651457-9459-4e16-ba06-73a85e511a2e")]
-  public class 绑用户管理313Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户管理313_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户管理313_m,IExecuteBase{
+  public class 绑用户管理313Impl:绑用户管理313_a,绑用户管理313_m,IExecuteBase{
     
     public 绑用户管理313Impl( ){
     }
@@ -410,7 +410,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户集{
   [Serializable]
   [Guid("22a29721-a6a5-4289-9303-74961a908d6d")]
-  public class 绑用户集57245571Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户集57245571_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑用户集57245571_m,IExecuteBase{
+  public class 绑用户集57245571Impl:绑用户集57245571_a,绑用户集57245571_m,IExecuteBase{
     
     public 绑用户集57245571Impl( ){
     }
@@ -482,7 +482,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账号{
   [Serializable]
   [Guid("76ad8e12-93b9-4513-8512-7894ad35d9f5")]
-  public class 绑账号57273956Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账号57273956_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账号57273956_m,IExecuteBase{
+  public class 绑账号57273956Impl:绑账号57273956_a,绑账号57273956_m,IExecuteBase{
     
     public 绑账号57273956Impl( ){
     }
@@ -496,7 +496,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账户管理{
   [Serializable]
   [Guid("de868c2f-8e85-4183-b6bd-20a41fcdda4f")]
-  public class 绑账户管理57245142Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账户管理57245142_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑账户管理57245142_m,IExecuteBase{
+  public class 绑账户管理57245142Impl:绑账户管理57245142_a,绑账户管理57245142_m,IExecuteBase{
     
     public 绑账户管理57245142Impl( ){
     }
@@ -545,7 +545,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑验证码{
   [Serializable]
   [Guid("42139a49-b1d3-4dda-be2c-f495173e497d")]
-  public class 绑验证码57245128Impl:界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑验证码57245128_a,界面.界面入口.webproxy.界面构件.ExternalService.InputParamters.绑验证码57245128_m,IExecuteBase{
+  public class 绑验证码57245128Impl:绑验证码57245128_a,绑验证码57245128_m,IExecuteBase{
     
     public 绑验证码57245128Impl( ){
     }
@@ -559,7 +559,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Account{
   [Serializable]
   [Guid("bd0c70f5-3a0c-43b5-b1ab-dff7ccd201b0")]
-  public class Account211Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Account211_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Account211_m,IExecuteBase{
+  public class Account211Impl:Account211_a,Account211_m,IExecuteBase{
     
     public Account211Impl( ){
     }
@@ -607,7 +607,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Bills{
   [Serializable]
   [Guid("2b1046e3-f2e6-4173-9d2b-2020739324f2")]
-  public class Bills57251547Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Bills57251547_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Bills57251547_m,IExecuteBase{
+  public class Bills57251547Impl:Bills57251547_a,Bills57251547_m,IExecuteBase{
     
     public Bills57251547Impl( ){
     }
@@ -672,7 +672,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Jurisdiction{
   [Serializable]
   [Guid("3488f4a4-d1b7-40cc-a535-c21b8546c552")]
-  public class Jurisdiction57251474Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Jurisdiction57251474_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.Jurisdiction57251474_m,IExecuteBase{
+  public class Jurisdiction57251474Impl:Jurisdiction57251474_a,Jurisdiction57251474_m,IExecuteBase{
     
     public Jurisdiction57251474Impl( ){
     }
@@ -686,7 +686,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.Jurisdiction{
   [Serializable]
   [Guid("2d40495a-e2bb-48ad-bad7-46f8c6ad9fba")]
-  public class Jurisdiction129Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.Jurisdiction129_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.Jurisdiction129_m,IExecuteBase{
+  public class Jurisdiction129Impl:Jurisdiction129_a,Jurisdiction129_m,IExecuteBase{
     
     public Jurisdiction129Impl( ){
     }
@@ -700,7 +700,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType{
   [Serializable]
   [Guid("cc62a914-ce59-4b6c-b1d8-44822b2f6346")]
-  public class MenuType57248928Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType57248928_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType57248928_m,IExecuteBase{
+  public class MenuType57248928Impl:MenuType57248928_a,MenuType57248928_m,IExecuteBase{
     
     public MenuType57248928Impl( ){
     }
@@ -714,7 +714,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.VIPMenu{
   [Serializable]
   [Guid("1007dbc6-b018-45d1-b38a-f9e7375fc3f2")]
-  public class VIPMenu57246054Impl:界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.VIPMenu57246054_a,界面.界面入口.webproxy.界面构件.ExternalService.OutputParamters.MenuType.VIPMenu57246054_m,IExecuteBase{
+  public class VIPMenu57246054Impl:VIPMenu57246054_a,VIPMenu57246054_m,IExecuteBase{
     
     public VIPMenu57246054Impl( ){
     }

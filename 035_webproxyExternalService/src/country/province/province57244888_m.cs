@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.prov
 {
 	#region province57244888对象接口
 	
+		public interface province57244888_a : IAttributeBase { }
 		/// <summary>
 		/// province57244888对象接口
 		/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.InitEntry.常量构件
 {
+    public interface 常量构件57256521_a : IAttributeBase { }
     /// <summary>
     /// Name-dispatched entry point; operation name and positional arguments arrive separately.
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.InitEntry.初始化数据窗口
 {
+    public interface 初始化数据窗口57255467_a : IAttributeBase { }
     /// <summary>
     /// Contract for the data-initialization window: Show plus Execute, which dispatches operations
     /// by name.

@@ -2,6 +2,7 @@ namespace 界面.界面入口.统计在线人数.界面构件
 {
     using Vis.Framework.Core;
 
+    public interface 界面构件57265461_a : IAttributeBase { }
     public interface 界面构件57265461_m
     {
         [IsEvent("false")]

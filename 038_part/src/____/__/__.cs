@@ -24,6 +24,7 @@ namespace 用户.排名.排名管理.排名
 		}
 	}
 
+	public interface 排名57249575_a : IAttributeBase { }
 	public interface 排名57249575_m
 	{
 		[IsFixed("true")]

@@ -24,6 +24,7 @@ namespace 用户.排名.排名管理.常量构件
 		}
 	}
 
+	public interface 常量构件57249834_a : IAttributeBase { }
 	public interface 常量构件57249834_m
 	{
 		[IsFixed("true")]

@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件
 {
@@ -36,6 +35,7 @@ namespace 控件.管理端控件
         #endregion
     }
 
+    public interface Top用户信息控件57246728_a : IAttributeBase { }
     public interface Top用户信息控件57246728_m
     {
         [IsEvent("false")]

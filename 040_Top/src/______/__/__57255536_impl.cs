@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.用户
 {
@@ -29,6 +28,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.用户
         #endregion
     }
 
+    public interface 用户57255536_a : IAttributeBase { }
     public interface 用户57255536_m
     {
         [IsFixed("true")]

@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.账户
 {
@@ -27,6 +26,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.账户
         #endregion
     }
 
+    public interface 账户57277556_a : IAttributeBase { }
     public interface 账户57277556_m
     {
         [IsEvent("false")]

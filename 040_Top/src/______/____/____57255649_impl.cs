@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.常量构件
 {
@@ -28,6 +27,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.常量
         #endregion
     }
 
+    public interface 常量构件57255649_a : IAttributeBase { }
     public interface 常量构件57255649_m
     {
         [IsFixed("true")]

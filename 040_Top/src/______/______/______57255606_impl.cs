@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.修改密码界面
 {
@@ -35,6 +34,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.修改
         #endregion
     }
 
+    public interface 修改密码界面57255606_a : IAttributeBase { }
     public interface 修改密码界面57255606_m
     {
         [IsEvent("false")]

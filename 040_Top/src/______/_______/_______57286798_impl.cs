@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.邀请码管理界面
 {
@@ -63,6 +62,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.邀请
         #endregion
     }
 
+    public interface 邀请码管理界面57286798_a : IAttributeBase { }
     public interface 邀请码管理界面57286798_m
     {
         [IsEvent("false")]

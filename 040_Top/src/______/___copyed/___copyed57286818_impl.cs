@@ -1,6 +1,5 @@
 using System;
 using Vis.Framework.Core;
-using controlTemplates;
 
 namespace 控件.管理端控件.Top用户信息控件.个人中心界面.助手_copyed
 {
@@ -64,6 +63,7 @@ namespace 控件.管理端控件.Top用户信息控件.个人中心界面.助手
         #endregion
     }
 
+    public interface 助手_copyed57286818_a : IAttributeBase { }
     public interface 助手_copyed57286818_m
     {
         [IsEvent("false")]

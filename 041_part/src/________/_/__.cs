@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Helper;
 using 管理端可视化.系统.软件版本普通表格.表.助手;
 using 管理端可视化.系统.软件版本普通表格.表.常量构件;
 using 管理端可视化.系统.软件版本普通表格.表.行;
@@ -39,6 +38,7 @@ namespace 管理端可视化.系统.软件版本普通表格.表{
         
     }
 
+    public interface 表57252543_a : IAttributeBase { }
     /// <summary>
     /// Named arguments through this interface use c_method and c___paramters, not the class's
     /// underscored names.

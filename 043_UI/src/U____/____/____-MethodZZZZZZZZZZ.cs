@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.U排名助手.常量构件
 {
+    public interface 常量构件57250722_a : IAttributeBase { }
     /// <summary>
     /// Dispatch contract: a method name plus an argument array, matched by the implementing class.
     /// </summary>

@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.助手
 {
     using Vis.Framework.Core;
 
+    public interface 助手57246553_a : IAttributeBase { }
     public interface 助手57246553_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.用户集
 {
     using Vis.Framework.Core;
 
+    public interface 用户集76_a : IAttributeBase { }
     public interface 用户集76_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.验证码3
 {
     using Vis.Framework.Core;
 
+    public interface 验证码357245370_a : IAttributeBase { }
     public interface 验证码357245370_m
     {
         /// <summary>

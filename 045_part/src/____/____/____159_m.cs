@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.常量构件
 {
     using Vis.Framework.Core;
 
+    public interface 常量构件159_a : IAttributeBase { }
     public interface 常量构件159_m
     {
         /// <summary>

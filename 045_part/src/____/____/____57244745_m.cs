@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.排名管理
 {
     using Vis.Framework.Core;
 
+    public interface 排名管理57244745_a : IAttributeBase { }
     public interface 排名管理57244745_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace 仿真.用户.用户管理.账号管理
 {
     using Vis.Framework.Core;
 
+    public interface 账号管理82_a : IAttributeBase { }
     public interface 账号管理82_m
     {
         /// <summary>

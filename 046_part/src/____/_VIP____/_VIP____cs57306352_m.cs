@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.财务账单控件.退款窗口.绑VIP套餐分类
 {
+    public interface 绑VIP套餐分类57306352_a : IAttributeBase { }
     /// <summary>
     /// Both ref day outputs of 计算权益天数 keep the caller's value for unrecognised units.
     /// </summary>

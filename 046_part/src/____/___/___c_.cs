@@ -2,24 +2,15 @@ using System.Xml.XPath;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
 using System.Web;
-using Newtonsoft.Json;
 using Vis.Framework.Core;
-using static welveVio_saas_other.ModelExtend.ModelExtend;
 using System.Data.OleDb;
-using NPOI.HSSF.UserModel;
-using NPOI.OOXML.XSSF.UserModel;
-using NPOI.SS.UserModel;
 using System.Net.Sockets;
-using RabbitMQ.Client;
-using Confluent.Kafka;
-using System.Data.Entity;
-using System.Data.Entity.ModelConfiguration.Conventions;
-using welveVio_saas_other;
 
 
 namespace 管理端控件.用户.财务账单控件.退款窗口.绑账号
 {
     //【启用】
+    public interface 绑账号57306350_a : IAttributeBase { }
     public interface 绑账号57306350_m
     {
         //计算剩余天数 【禁用】

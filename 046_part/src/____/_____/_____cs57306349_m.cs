@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.财务账单控件.退款窗口.绑消费订单
 {
+    public interface 绑消费订单57306349_a : IAttributeBase { }
     /// <summary>
     /// 支付方式 uses the same codes as the refund window's 付款方式.
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户
 {
+    public interface 财务账单控件57299057_a : IAttributeBase { }
     /// <summary>
     /// Each ref parameter is an output that Execute writes back into the same parameter slot.
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.逻辑.导出UI逻辑.导用户
 {
+	public interface 导用户57296605_a : IAttributeBase { }
 	public interface 导用户57296605_m
 	{	
 		/// <summary>

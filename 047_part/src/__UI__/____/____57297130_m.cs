@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.逻辑.导出UI逻辑.常量构件
 {
+	public interface 常量构件57297130_a : IAttributeBase { }
 	public interface 常量构件57297130_m
 	{	
 		/// <summary>

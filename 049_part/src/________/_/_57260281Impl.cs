@@ -30,6 +30,7 @@ namespace 管理端可视化.用户.内部用户普通表格.表
 }
 namespace 管理端可视化.用户.内部用户普通表格.表
 {
+    public interface 表57260281_a : IAttributeBase { }
     public interface 表57260281_m
     {
         [IsFixed("true")]

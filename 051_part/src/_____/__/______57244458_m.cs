@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 
 namespace  管理端控件.数据 {
+	public interface 资源热度控件57244458_a : IAttributeBase { }
 	/// <summary>
 	/// Paging contract. Results come back through ref parameters, which Execute copies into the
 	/// parameter array.

@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 
 namespace 管理端控件.数据.资源热度控件.取统计图数据助手.场景作品 {
+	public interface 场景作品57292994_a : IAttributeBase { }
 	/// <summary>
 	/// Execute only. This is the entry point for calls made by name.
 	/// </summary>

@@ -3,6 +3,7 @@ namespace 管理端控件.数据.活跃度控件.公用助手
     using System;
     using Vis.Framework.Core;
 
+    public interface 公用助手57257693_a : IAttributeBase { }
     /// <summary>
     /// Operations of the common helper. Each result comes back through a ref parameter, not a
     /// return value.

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 namespace 管理端可视化.逻辑.各种规则UI逻辑.升级规则
 {
+	public interface 升级规则57246479_a : IAttributeBase { }
 	/// <summary>
 	/// Execute is the only entry point for commands.
 	/// </summary>

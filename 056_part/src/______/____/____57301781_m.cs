@@ -3,6 +3,7 @@ namespace 管理端控件.系统.参数设置控件.绑用户集
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 绑用户集57301781_a : IAttributeBase { }
 	/// <summary>
 	/// Changing Execute here breaks 绑用户集57301781Impl until it matches again.
 	/// </summary>

@@ -3,6 +3,7 @@ namespace 管理端控件.系统.参数设置控件.绑微信参数
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 绑微信参数57258661_a : IAttributeBase { }
 	/// <summary>
 	/// Changing Execute here breaks 绑微信参数57258661Impl until it matches again.
 	/// </summary>

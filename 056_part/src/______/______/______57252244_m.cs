@@ -3,6 +3,7 @@ namespace 管理端控件.系统.参数设置控件.绑支付宝参数
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 绑支付宝参数57252244_a : IAttributeBase { }
 	/// <summary>
 	/// Changing Execute here breaks 绑支付宝参数57252244Impl until it matches again.
 	/// </summary>

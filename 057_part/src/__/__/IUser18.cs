@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户.助手
 {
+    public interface 助手57244201_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

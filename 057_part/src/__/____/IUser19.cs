@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户.官方场景
 {
+    public interface 官方场景57244586_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

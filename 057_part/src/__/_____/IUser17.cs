@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户.二级邀请码
 {
+    public interface 二级邀请码57285981_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户.管理端权限
 {
+    public interface 管理端权限145_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Core.ServiceFramework;
-using Vis.Business.Frame;
-using Vis.EntityCore;
-using Vis.EntityCore.WEBUI;
-using Vis.Framework.Core.Statements;
 
 namespace 用户.用户.用户集.用户.二级邀请码
 {

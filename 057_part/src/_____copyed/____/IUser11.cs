@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.公用助手_copyed.常量构件
 {
+    public interface 常量构件150_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 namespace 管理端可视化.系统.系统备份普通表格.表
 {
 
+	public interface 表57252538_a : IAttributeBase { }
 	public interface 表57252538_m
 	{
 		[IsFixed("true")]

@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 namespace 仿真.系统.系统管理.行政区划
 {
+    public interface 行政区划57244874_a : IAttributeBase { }
     /// <summary>
     /// 数据接口类，用于定义各种接口
     /// </summary>

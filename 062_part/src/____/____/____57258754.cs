@@ -2,6 +2,7 @@ using System;
 using Vis.Framework.Core;
 namespace 仿真.系统.系统管理.备份周期
 {
+    public interface 备份周期57258754_a : IAttributeBase { }
     /// <summary>
     /// 数据接口类，用于定义各种接口
     /// </summary>

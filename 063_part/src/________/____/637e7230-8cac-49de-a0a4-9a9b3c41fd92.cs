@@ -9,6 +9,7 @@ public 电子表格57255099Impl()
 {
 }
 }
+public interface 电子表格57255099_a : IAttributeBase { }
 public interface 电子表格57255099_m{
 		[Vis.Framework.Core.IsFixed("true")][Vis.Framework.Core.IsEvent("false")]
 		void Execute(string c_method, object[] c___paramters);

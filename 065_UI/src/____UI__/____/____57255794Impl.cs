@@ -18,6 +18,7 @@ namespace 可视化.公用UI逻辑.资源上传UI逻辑.常量构件
         }
     }
 
+    public interface 常量构件57255794_a : Vis.Framework.Core.IAttributeBase { }
     public interface 常量构件57255794_m
     {
         /// <summary>

@@ -46,6 +46,7 @@ namespace 可视化.公用UI逻辑.资源上传UI逻辑.绑部件资源
         }
     }
 
+    public interface 绑部件资源57255792_a : Vis.Framework.Core.IAttributeBase { }
     public interface 绑部件资源57255792_m
     {
         [Vis.Framework.Core.IsEventAttribute("false")]

@@ -18,6 +18,7 @@ namespace 可视化.公用UI逻辑.资源上传UI逻辑.绑模型资源
         }
     }
 
+    public interface 绑模型资源57255793_a : Vis.Framework.Core.IAttributeBase { }
     public interface 绑模型资源57255793_m
     {
         /// <summary>

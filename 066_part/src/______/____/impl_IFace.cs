@@ -3,6 +3,7 @@ namespace 管理端控件.系统.数据监控控件.在线人数
 	using System;
 	using Vis.Framework.Core;
 	
+	public interface 在线人数57258659_a : IAttributeBase { }
 	/// <summary>
 	/// Callers reach these methods through Execute by name, with the ref result in the last array
 	/// slot.

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口
 {
+	public interface AdminEntry13_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the entry component's name-based dispatch.
 	/// </summary>

@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.AdminEntry.管理端主窗体.助手
 {
+	public interface 助手57247109_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for reading title and logo text with fallbacks.
 	/// </summary>

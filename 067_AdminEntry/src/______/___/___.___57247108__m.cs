@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.AdminEntry.管理端主窗体.绑用户
 {
+	public interface 绑用户57247108_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for resolving a user's display name and role label.
 	/// </summary>

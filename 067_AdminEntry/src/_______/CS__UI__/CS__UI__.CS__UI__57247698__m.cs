@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.AdminEntry.管理端登录窗口.CS用户UI逻辑
 {
+	public interface CS用户UI逻辑57247698_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for the component's name-based dispatch.
 	/// </summary>

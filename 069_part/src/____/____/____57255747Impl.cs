@@ -23,6 +23,7 @@ namespace 仿真.资源.部件资源.常量构件
         }
     }
 
+    public interface 常量构件57255747_a : IAttributeBase { }
     public interface 常量构件57255747_m
     {
         [IsEvent("false")]

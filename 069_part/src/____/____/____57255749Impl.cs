@@ -74,6 +74,7 @@ namespace 仿真.资源.部件资源.场景部件
         }
     }
 
+    public interface 场景部件57255749_a : IAttributeBase { }
     /// <summary>
     /// Typed contract for this component; its members match the names Execute dispatches on.
     /// </summary>

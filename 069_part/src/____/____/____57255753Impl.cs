@@ -74,6 +74,7 @@ namespace 仿真.资源.部件资源.场景背景
         }
     }
 
+    public interface 场景背景57255753_a : IAttributeBase { }
     /// <summary>
     /// Typed contract for this component; its members match the names Execute dispatches on.
     /// </summary>

@@ -77,6 +77,7 @@ namespace 仿真.资源.部件资源.机器人部件
 
 	}
 
+	public interface 机器人部件57252442_a : IAttributeBase { }
 	public interface 机器人部件57252442_m
 	{
 		[IsEvent("false")]

@@ -73,6 +73,7 @@ namespace 仿真.资源.部件资源.机器人背景
         }
     }
 
+    public interface 机器人背景57255751_a : IAttributeBase { }
     public interface 机器人背景57255751_m
     {
         [IsEvent("false")]

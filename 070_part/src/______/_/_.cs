@@ -4,6 +4,7 @@ using System.Windows.Controls;
 
 namespace 管理端可视化.各种规则表格.规则普通表格.表
 {
+	public interface 表57260441_a : IAttributeBase { }
 	/// <summary>
 	/// Contract for 表. Callers reach it only through the generic Execute dispatcher, by method name
 	/// and a positional argument array.

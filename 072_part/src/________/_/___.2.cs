@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.数据.用户排名普通表格.表
 {
+    public interface 表57283407_a : IAttributeBase { }
     /// <summary>
     /// Contract for the inner table, which declares only Execute and no Init.
     /// </summary>

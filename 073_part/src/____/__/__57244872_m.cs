@@ -4,6 +4,7 @@ using System.IO.Pipes;
 using Vis.Framework.Core;
 namespace 仿真.系统.行政区划.省级
 {
+	public interface 省级57244872_a : IAttributeBase { }
 	/// <summary>
 	///省级
 	/// </summary>

@@ -4,6 +4,7 @@ using System.IO.Pipes;
 using Vis.Framework.Core;
 namespace 仿真.系统.行政区划.常量构件
 {
+	public interface 常量构件57276539_a : IAttributeBase { }
 	/// <summary>
 	///常量构件
 	/// </summary>

@@ -24,6 +24,7 @@ namespace 可视化.公用UI逻辑.U排名助手.常量构件
 
 namespace 可视化.公用UI逻辑.U排名助手.常量构件
 {
+    public interface 常量构件57250722_a : Vis.Framework.Core.IAttributeBase { }
     public interface 常量构件57250722_m
     {
         [Vis.Framework.Core.IsFixedAttribute(@"true")]

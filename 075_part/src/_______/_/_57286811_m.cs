@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.用户.邀请码普通表格.表
 {
+    public interface 表57286811_a : IAttributeBase { }
     public interface 表57286811_m
     {
         /// <summary>

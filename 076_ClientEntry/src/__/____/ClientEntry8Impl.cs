@@ -3,7 +3,6 @@ using System.Text;
 using Vis.Framework.Core;
 using System.IO ;
 using System.Runtime.InteropServices;
-using Vis.Framework.Core.Attributes; 
 
 
 

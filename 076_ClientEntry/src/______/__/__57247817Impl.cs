@@ -1,7 +1,6 @@
 using System;
 using Vis.Framework.Core;
 using System.Runtime.InteropServices;
-using Vis.Framework.Core.Attributes; 
 using System.Windows.Forms ; 
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.助手

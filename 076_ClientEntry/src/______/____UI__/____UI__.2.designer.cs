@@ -8,6 +8,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.用户排名UI逻辑
 {
+    public interface 用户排名UI逻辑57250204_a : IAttributeBase { }
     public interface 用户排名UI逻辑57250204_m
     {
         [IsEvent("false")][IsFixed("true")]

@@ -10,6 +10,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端登录窗口.CS用户UI逻辑
 {
+    public interface CS用户UI逻辑57247787_a : IAttributeBase { }
     public interface CS用户UI逻辑57247787_m
     {
         [IsEvent("false")][IsFixed("true")]

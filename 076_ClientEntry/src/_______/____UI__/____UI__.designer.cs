@@ -8,6 +8,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端登录窗口.官方资源UI逻辑
 {
+    public interface 官方资源UI逻辑57294373_a : IAttributeBase { }
     public interface 官方资源UI逻辑57294373_m
     {
         [IsEvent("false")][IsFixed("true")]

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端登录窗口.找回密码界面
 {
+    public interface 找回密码界面57264340_a : IAttributeBase { }
     /// <summary>
     /// Password recovery window: countdown text for resending a code, and caps-lock state for the
     /// password field.

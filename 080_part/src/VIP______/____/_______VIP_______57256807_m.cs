@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.各种规则表格.VIP套餐电子表格.电子表格
 {
+	 public interface 电子表格57256807_a : IAttributeBase { }
 	 /// <summary>
 	 /// Contract for the spreadsheet container. The framework calls Execute by name with a
 	 /// parameter array.

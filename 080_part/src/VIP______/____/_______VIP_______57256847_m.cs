@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.各种规则表格.VIP套餐电子表格.常量构件
 {
+	 public interface 常量构件57256847_a : IAttributeBase { }
 	 /// <summary>
 	 /// Contract for the constant component. The framework calls Execute by name with a parameter
 	 /// array.

@@ -29,6 +29,7 @@ namespace 界面.界面入口.自动备份界面.界面构件
     	}
     	#endregion
     }
+    public interface 界面构件57266283_a : IAttributeBase { }
     /// <summary>
     /// Callers may reach Show directly or through Execute by method name.
     /// </summary>

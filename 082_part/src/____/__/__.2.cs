@@ -6,6 +6,7 @@ namespace 仿真.资源.作品资源.日志
     /// 日志：对应初始化文件仿真.dfs中‘日志’对象定义的接口文件[11921]。
     /// </summary>
 
+    public interface 日志57248230_a : IAttributeBase { }
     public interface 日志57248230_m
     {
         /// <summary>

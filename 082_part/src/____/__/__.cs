@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.资源.作品资源.助手
 {
+    public interface 助手57248227_a : IAttributeBase { }
     /// <summary>
     /// 助手：对应初始化文件仿真.dfs中‘助手’对象定义的接口文件[13479]。
     ///

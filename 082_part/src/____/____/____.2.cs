@@ -6,6 +6,7 @@ namespace 仿真.资源.作品资源.场景作品
     /// 场景作品：对应初始化文件仿真.dfs中‘场景作品’对象定义的接口文件[13237]。
     /// </summary>
 
+    public interface 场景作品57244577_a : IAttributeBase { }
     public interface 场景作品57244577_m
     {
         /// <summary>

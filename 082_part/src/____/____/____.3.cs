@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.资源.作品资源.常量构件
 {
+    public interface 常量构件57248226_a : IAttributeBase { }
     /// <summary>
     /// 常量构件：对应初始化文件仿真.dfs中‘常量构件’对象定义的接口文件[13734]。
     ///

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.资源.作品资源.程序作品
 {
+    public interface 程序作品57244579_a : IAttributeBase { }
     /// <summary>
     /// 程序作品：对应初始化文件仿真.dfs中‘程序作品’对象定义的接口文件[12196]。
     ///

@@ -6,6 +6,7 @@ namespace 仿真.资源.作品资源.仿真作品
     /// 仿真作品：对应初始化文件仿真.dfs中‘仿真’对象定义的接口文件[12591]。
     /// </summary>
 
+    public interface 仿真作品57248229_a : IAttributeBase { }
     public interface 仿真作品57248229_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 仿真.资源.作品资源.机器人作品
 {
+    public interface 机器人作品57244574_a : IAttributeBase { }
     /// <summary>
     /// 机器人作品：对应初始化文件仿真.dfs中‘机器人作品’对象定义的接口文件[12908]。
     ///

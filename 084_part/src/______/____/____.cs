@@ -34,6 +34,7 @@ namespace 管理端控件.用户.定价管理控件.常量构件
         
     }
 
+    public interface 常量构件57246095_a : IAttributeBase { }
     /// <summary>
     /// Interface exposes only Execute; adding members requires implementing them.
     /// </summary>

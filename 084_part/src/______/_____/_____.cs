@@ -33,6 +33,7 @@ namespace 管理端控件.用户.定价管理控件.绑账号管理
         #endregion
     }
 
+    public interface 绑账号管理57301390_a : IAttributeBase { }
     /// <summary>
     /// Only Execute is exposed to the host; its signature must stay identical to the class method.
     /// </summary>

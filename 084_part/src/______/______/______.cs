@@ -30,6 +30,7 @@ namespace 管理端控件.用户.定价管理控件.定价普通表格
 
     }
 
+    public interface 定价普通表格57264568_a : IAttributeBase { }
     /// <summary>
     /// Members listed here are what the host may call; the class must keep matching signatures.
     /// </summary>

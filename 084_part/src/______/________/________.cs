@@ -40,6 +40,7 @@ namespace 管理端控件.用户.定价管理控件.新建修改套餐窗口
         #endregion
     }
 
+    public interface 新建修改套餐窗口57246081_a : IAttributeBase { }
     /// <summary>
     /// Show and Execute are the host-callable members; both must stay in step with the class.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.统计图UI逻辑
 {
+	public interface 统计图UI逻辑57289786_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract exposing only the name-based Execute dispatcher.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.公用助手
 {
+    public interface 公用助手57263749_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Text helpers that return results through ref parameters so a name-based Execute can copy
     /// them back.

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.在线人数
 {
+	public interface 在线人数57263819_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract for building chart point strings; results come back through ref parameters.
 	/// </summary>

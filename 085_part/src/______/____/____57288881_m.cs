@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.时间控件
 {
+    public interface 时间控件57288881_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract exposing only the name-based Execute dispatcher.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.绑用户集
 {
+	public interface 绑用户集57301984_a : Vis.Framework.Core.IAttributeBase { }
 	/// <summary>
 	/// Contract exposing only the name-based Execute dispatcher.
 	/// </summary>

@@ -2,6 +2,7 @@ namespace 用户.排名.排名助手.常量构件 {
 	using Vis.Framework.Core;
 	
 	
+	public interface 常量构件57250722_a : IAttributeBase { }
 	/// <summary>
 	/// The constants component's contract has only the Execute entry point, which dispatches by
 	/// name.

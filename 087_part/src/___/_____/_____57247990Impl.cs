@@ -157,6 +157,7 @@ namespace 可视化.公用可视化
     }
 
 
+    public interface 账号组合框57247990_a : Vis.Framework.Core.IAttributeBase { }
     public interface 账号组合框57247990_m 
     {
         [Vis.Framework.Core.IsEventAttribute("false")]

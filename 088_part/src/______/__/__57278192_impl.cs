@@ -4,6 +4,7 @@ using System;
 
 namespace 管理端控件.数据.官方作品控件.助手
 {
+    public interface 助手57278192_a : IAttributeBase { }
     public interface 助手57278192_m
     {
         [IsEvent("false")]

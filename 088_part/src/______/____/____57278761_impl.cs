@@ -4,6 +4,7 @@ using System;
 
 namespace 管理端控件.数据.官方作品控件.常量构件
 {
+    public interface 常量构件57278761_a : IAttributeBase { }
     public interface 常量构件57278761_m
     {
         [IsFixed("true")]

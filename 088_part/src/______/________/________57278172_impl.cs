@@ -6,6 +6,7 @@ using System;
 
 namespace 管理端控件.数据.官方作品控件.官方作品普通表格
 {
+    public interface 官方作品普通表格57278172_a : IAttributeBase { }
     public interface 官方作品普通表格57278172_m
     {
         [IsFixed("true")]

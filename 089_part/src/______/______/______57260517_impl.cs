@@ -3,8 +3,6 @@ namespace 管理端控件.用户.升级规则控件.新建修改界面
     using 管理端控件.用户.升级规则控件.各种规则UI逻辑;
     using System;
     using System.Windows.Controls;
-    using Vis.Attachments.Business.BizLogic;
-    using Vis.Attachments.Business.Document.Entities;
     using Vis.Framework.Core;
     using Vis.SystemMVC.Framework.Core;
 

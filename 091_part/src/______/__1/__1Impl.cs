@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.试用规则控件.表格1
 {
+    public interface 表格157260485_a : IAttributeBase { }
     public interface 表格157260485_m
     {
         [IsEvent("false")]

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.试用规则控件.各种规则UI逻辑
 {
+    public interface 各种规则UI逻辑57246509_a : IAttributeBase { }
     public interface 各种规则UI逻辑57246509_m
     {
         [IsFixed("true")]

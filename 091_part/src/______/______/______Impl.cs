@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.试用规则控件.新建修改界面
 {
+    public interface 新建修改界面57260887_a : IAttributeBase { }
     public interface 新建修改界面57260887_m
     {
         [IsEvent("false")]

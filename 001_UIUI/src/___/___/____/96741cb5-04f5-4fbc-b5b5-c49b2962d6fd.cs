@@ -7,6 +7,7 @@ using Vis.Framework.Core;
 
 namespace 可视化.公用UI逻辑.导出UI逻辑.导账单.绑退款.权益抵消
 {
+    public interface 权益抵消57306244_a : IAttributeBase { }
     /// <summary>
     /// Contract for building the benefit-offset text shown for a refund.
     /// </summary>

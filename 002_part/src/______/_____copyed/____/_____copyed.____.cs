@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.系统.备份恢复控件.公用助手_copyed.常量构件
 {
+    public interface 常量构件150_a : IAttributeBase { }
     public interface 常量构件150_m
     {
 

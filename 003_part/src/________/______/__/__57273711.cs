@@ -3,6 +3,7 @@ using Vis.Framework.Core;
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.修改试用窗口.账号
 
 {
+    public interface 账号57273711_a : IAttributeBase { }
     public interface 账号57273711_m
     {	
 		/// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using RJ;
-using Vis.UI.Base;
-using Vis.Core.LogService;
 
 
 namespace 管理端控件.用户.用户信息控件.修改最终用户界面.修改试用窗口.账号

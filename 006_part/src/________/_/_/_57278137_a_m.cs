@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表.行
 	
 	#endregion
 	
+	public interface 行57278137_a : IAttributeBase { }
 	/// <summary>
 	/// 单行实体
 	/// </summary>

@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表.场景作品
 	
 	#endregion
 	
+	public interface 场景作品57278194_a : IAttributeBase { }
 	/// <summary>
 	/// 场景作品表实体
 	/// </summary>

@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表.程序作品
 	
 	#endregion
 	
+	public interface 程序作品57278196_a : IAttributeBase { }
 	/// <summary>
 	/// 程序作品表实体
 	/// </summary>

@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表.仿真作品
 	
 	#endregion
 	
+	public interface 仿真作品57278198_a : IAttributeBase { }
 	/// <summary>
 	/// 仿真作品表实体
 	/// </summary>

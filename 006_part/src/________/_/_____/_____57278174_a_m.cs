@@ -6,6 +6,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表.机器人作品
 	
 	#endregion
 	
+	public interface 机器人作品57278174_a : IAttributeBase { }
 	/// <summary>
 	/// 机器人作品表实体
 	/// </summary>

@@ -5,17 +5,12 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Data.Entity.Validation;
-using Vis.Framework.Utility.DataAccess;
 using Vis.Framework.Core;
-using Vis.Framework.Utility.ExceptionFramework;
-using Vis.Framework.Utility.Utility;
-using Vis.Framework.Utility.BusinessProcess;
-using Vis.Framework.Utility.ValidationFramework;
 using System.Transactions;
 
 namespace 管理端可视化.数据.资源热度普通表格.表.助手
 {
+    public interface 助手57266753_a : IAttributeBase { }
     /// <summary>
     /// Methods the dispatcher can call by name on the helper for the resource popularity table;
     /// each passes results back through ref parameters.

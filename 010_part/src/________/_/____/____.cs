@@ -4,17 +4,12 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Data.Entity.Validation;
-using Vis.Framework.Utility.DataAccess;
 using Vis.Framework.Core;
-using Vis.Framework.Utility.ExceptionFramework;
-using Vis.Framework.Utility.Utility;
-using Vis.Framework.Utility.BusinessProcess;
-using Vis.Framework.Utility.ValidationFramework;
 using System.Transactions;
 
 namespace 管理端可视化.数据.资源热度普通表格.表.常量构件
 {
+    public interface 常量构件57257022_a : IAttributeBase { }
     public interface 常量构件57257022_m
     { 
         [Vis.Framework.Core.IsEvent("false"),Vis.Framework.Core.IsFixed("true")]

@@ -5,17 +5,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.IO;
-using System.Data.Entity.Validation;
-using Vis.Framework.Utility.DataAccess;
 using Vis.Framework.Core;
-using Vis.Framework.Utility.ExceptionFramework;
-using Vis.Framework.Utility.Utility;
-using Vis.Framework.Utility.BusinessProcess;
-using Vis.Framework.Utility.ValidationFramework;
 using System.Transactions;
 
 namespace 管理端可视化.数据.资源热度普通表格.表.场景要素行
 {
+    public interface 场景要素行57252459_a : IAttributeBase { }
     public interface 场景要素行57252459_m
     {
         [Vis.Framework.Core.IsEvent("false")]

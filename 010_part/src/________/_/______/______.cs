@@ -5,17 +5,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.IO;
-using System.Data.Entity.Validation;
-using Vis.Framework.Utility.DataAccess;
 using Vis.Framework.Core;
-using Vis.Framework.Utility.ExceptionFramework;
-using Vis.Framework.Utility.Utility;
-using Vis.Framework.Utility.BusinessProcess;
-using Vis.Framework.Utility.ValidationFramework;
 using System.Transactions;
 
 namespace 管理端可视化.数据.资源热度普通表格.表.机器人作品行
 {
+    public interface 机器人作品行57252461_a : IAttributeBase { }
     public interface 机器人作品行57252461_m
     {
         [Vis.Framework.Core.IsEvent("false")]

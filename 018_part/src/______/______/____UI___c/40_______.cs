@@ -3,6 +3,7 @@ using System;
 
 namespace 管理端控件.用户.积分规则控件.新建修改界面.各种规则UI逻辑_c
 {
+    public interface 各种规则UI逻辑_c57260520_a : IAttributeBase { }
     /// <summary>
     /// This is the edit screen's own rule UI logic, a separate type with its own Guid from the
     /// shared rule UI logic component.

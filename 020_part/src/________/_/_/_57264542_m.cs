@@ -1,5 +1,6 @@
 namespace 管理端可视化.用户.定价套餐普通表格.表.行
 {
+    public interface 行57264542_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// The row interface; parameter order matches the Execute slots.
     /// </summary>

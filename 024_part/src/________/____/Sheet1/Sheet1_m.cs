@@ -25,6 +25,7 @@ namespace 管理端可视化.用户.最终用户电子表格.电子表格.Sheet1
 		}
 	}
 
+	public interface Sheet157252449_a : IAttributeBase { }
 	public interface Sheet157252449_m
 	{
 		[IsEvent("false")]

@@ -2,6 +2,7 @@ namespace 管理端可视化.用户.最终用户普通表格.表.行
 {
     using Vis.Framework.Core; 
 
+    public interface 行57254693_a : IAttributeBase { }
     /// <summary>
     /// Contract for converting online-time ticks into hours.
     /// </summary>

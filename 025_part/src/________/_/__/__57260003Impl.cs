@@ -4,8 +4,6 @@ namespace 管理端可视化.用户.最终用户普通表格.表.绑市
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
     using Vis.Framework.Core;
-    using Vis.Framework.TheTool;
-    using Vis.Framework.TheEntity;
 
     /// <summary>
     /// Has no methods of its own. Execute ignores every method name.

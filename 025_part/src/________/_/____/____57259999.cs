@@ -2,10 +2,9 @@ namespace 管理端可视化.用户.最终用户普通表格.表.常量构件
 {
     using System.Xml.Serialization;
     using Vis.Framework.Core;
-    using Vis.Framework.TheTool;
-    using Vis.Framework.TheEntity;
 
     
+    public interface 常量构件57259999_a : IAttributeBase { }
     /// <summary>
     /// Contract with only the name-based dispatcher.
     /// </summary>

@@ -2,9 +2,8 @@ namespace 管理端可视化.用户.最终用户普通表格.表.消费订单
 {
     using System.Xml.Serialization;
     using Vis.Framework.Core;
-    using Vis.Framework.TheTool;
-    using Vis.Framework.TheEntity;
     
+    public interface 消费订单57275648_a : IAttributeBase { }
     /// <summary>
     /// Contract for building package display names.
     /// </summary>

@@ -2,9 +2,8 @@ namespace 管理端可视化.用户.最终用户普通表格.表.vip套餐分类
 {
     using System.Xml.Serialization;
     using Vis.Framework.Core;
-    using Vis.Framework.TheTool;
-    using Vis.Framework.TheEntity;
 
+    public interface vip套餐分类57276126_a : IAttributeBase { }
     /// <summary>
     /// Contract with only the name-based dispatcher.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace 管理端控件.系统.软件版本控件.上传版本界面.公用助手
 {
     using Vis.Framework.Core;
+    public interface 公用助手57259621_a : IAttributeBase { }
     /// <summary>
     /// String helper contract. Results come back through ref parameters, never through return
     /// values.

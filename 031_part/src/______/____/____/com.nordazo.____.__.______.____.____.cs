@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Discuz.TemplateEngine.清一色;
-using Vis.Framework.Discuz.Entity.清一色;
-using Vis.Framework.Discuz.Data.清一色;
 
 namespace 管理端控件.数据.用户区域控件.公用助手.常量构件
 {
@@ -26,6 +23,7 @@ namespace 管理端控件.数据.用户区域控件.公用助手.常量构件
         }
     }
 
+    public interface 常量构件150_a : IAttributeBase { }
     /// <summary>
     /// The contract holds only Execute, so this component exposes no other callable method by name.
     /// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region Jurisdiction129对象接口
 	
+		public interface Jurisdiction129_a : IAttributeBase { }
 		/// <summary>
 		/// Jurisdiction129对象接口
 		/// </summary>

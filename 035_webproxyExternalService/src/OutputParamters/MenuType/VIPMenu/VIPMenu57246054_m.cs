@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region VIPMenu57246054对象接口
 	
+		public interface VIPMenu57246054_a : IAttributeBase { }
 		/// <summary>
 		/// VIPMenu57246054对象接口
 		/// </summary>

@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region cj57304591对象接口
 	
+		public interface cj57304591_a : IAttributeBase { }
 		/// <summary>
 		/// cj57304591对象接口
 		/// </summary>

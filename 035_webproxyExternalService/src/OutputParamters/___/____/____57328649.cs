@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.OutputParamt
 {
 	#region 消费订单57328649对象接口
 	
+		public interface 消费订单57328649_a : IAttributeBase { }
 		/// <summary>
 		/// 消费订单57328649对象接口
 		/// </summary>

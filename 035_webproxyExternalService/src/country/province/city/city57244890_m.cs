@@ -5,6 +5,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.country.prov
 {
 	#region city57244890对象接口
 	
+		public interface city57244890_a : IAttributeBase { }
 		/// <summary>
 		/// city57244890对象接口
 		/// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.InitEntry.初始化数据窗口.CS用户UI逻辑
 {
+    public interface CS用户UI逻辑57303208_a : IAttributeBase { }
     /// <summary>
     /// Name-dispatched entry point; operation name and positional arguments arrive separately.
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.InitEntry.初始化数据窗口.账号
 {
+    public interface 账号57295630_a : IAttributeBase { }
     /// <summary>
     /// Name-dispatched entry point; operation name and positional arguments arrive separately.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 
 namespace 界面.界面入口.InitEntry.初始化数据窗口.用户
 {
+    public interface 用户57295740_a : IAttributeBase { }
     public interface 用户57295740_m
     {
         [IsEvent("false")]

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.InitEntry.初始化数据窗口.绑行政区域
 {
+    public interface 绑行政区域57255507_a : IAttributeBase { }
     /// <summary>
     /// Name-dispatched entry point; operation name and positional arguments arrive separately.
     /// </summary>

@@ -2,6 +2,7 @@ namespace 界面.界面入口.统计在线人数.界面构件.用户
 {
     using Vis.Framework.Core;
 
+    public interface 用户57265463_a : IAttributeBase { }
     public interface 用户57265463_m
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace 界面.界面入口.统计在线人数.界面构件.账号
 {
     using Vis.Framework.Core;
 
+    public interface 账号57306684_a : IAttributeBase { }
     public interface 账号57306684_m
     {
         /// <summary>

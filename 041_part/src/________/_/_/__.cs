@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Helper;
 
 
 
@@ -38,6 +37,7 @@ public void Execute(string _c_method, object[] _c___paramters)
         
     }
 
+    public interface 行57252544_a : IAttributeBase { }
     public interface 行57252544_m
     {
         /// <summary>

@@ -32,6 +32,7 @@ namespace 管理端可视化.系统.软件版本普通表格.表.助手{
         
     }
 
+    public interface 助手57258865_a : IAttributeBase { }
     /// <summary>
     /// A signature change here must be repeated in the class above.
     /// </summary>

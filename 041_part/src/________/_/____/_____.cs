@@ -35,6 +35,7 @@ namespace 管理端可视化.系统.软件版本普通表格.表.常量构件{
         
     }
 
+    public interface 常量构件57258866_a : IAttributeBase { }
     public interface 常量构件57258866_m
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace 管理端可视化.数据.用户区域普通表格.表.省行
 	using 管理端可视化.数据.用户区域普通表格.表.常量构件;
 
 
+    public interface 省行57252472_a : IAttributeBase { }
     public partial interface 省行57252472_m
     {
 		/// <summary>

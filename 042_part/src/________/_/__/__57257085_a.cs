@@ -8,6 +8,7 @@ namespace 管理端可视化.数据.用户区域普通表格.表.用户
 	using 管理端可视化.数据.用户区域普通表格.表.省行;
 	using 管理端可视化.数据.用户区域普通表格.表.常量构件;
 
+	public interface 用户57257085_a : IAttributeBase { }
 	public partial interface 用户57257085_m
     {
 		  /// <summary>

@@ -9,6 +9,7 @@ namespace 管理端可视化.数据.用户区域普通表格.表.助手
 	using 管理端可视化.数据.用户区域普通表格.表.常量构件;
 
 
+    public interface 助手57257087_a : IAttributeBase { }
     public  partial interface 助手57257087_m
     {
 		  /// <summary>

@@ -9,6 +9,7 @@ namespace 管理端可视化.数据.用户区域普通表格.表.市行
 	using 管理端可视化.数据.用户区域普通表格.表.常量构件;
 
 
+    public interface 市行57257617_a : IAttributeBase { }
     public partial interface 市行57257617_m
     {
 		/// <summary>

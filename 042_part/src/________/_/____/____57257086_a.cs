@@ -8,6 +8,7 @@ namespace 管理端可视化.数据.用户区域普通表格.表.常量构件
 	using 管理端可视化.数据.用户区域普通表格.表.用户;
 	using 管理端可视化.数据.用户区域普通表格.表.省行;
 
+    public interface 常量构件57257086_a : IAttributeBase { }
     public partial interface 常量构件57257086_m
     {
 		  /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Vis.Framework.Core;
-using Vis.Framework.Data;
 
 namespace 管理端控件.用户.财务账单控件.退款窗口.绑VIP套餐分类.VIP套餐
 {

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.逻辑.导出UI逻辑.导用户.绑省
 {
+	public interface 绑省57296606_a : IAttributeBase { }
 	public interface 绑省57296606_m
 	{	
 		/// <summary>

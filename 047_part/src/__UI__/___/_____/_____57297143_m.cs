@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.逻辑.导出UI逻辑.导用户.绑消费订单
 {
+	public interface 绑消费订单57297143_a : IAttributeBase { }
 	public interface 绑消费订单57297143_m
 	{	
 		/// <summary>

@@ -30,6 +30,7 @@ namespace 管理端可视化.用户.内部用户普通表格.表.行
 }
 namespace 管理端可视化.用户.内部用户普通表格.表.行
 {
+    public interface 行57260282_a : IAttributeBase { }
     public interface 行57260282_m
     {
         [IsFixed("true")]

@@ -30,6 +30,7 @@ namespace 管理端可视化.用户.内部用户普通表格.表.常量构件
 }
 namespace 管理端可视化.用户.内部用户普通表格.表.常量构件
 {
+    public interface 常量构件57261040_a : IAttributeBase { }
     public interface 常量构件57261040_m
     {
         [IsFixed("true")]

@@ -27,6 +27,7 @@ namespace 管理端可视化.用户.内部用户普通表格.表.内部用户
 }
 namespace 管理端可视化.用户.内部用户普通表格.表.内部用户
 {
+    public interface 内部用户57261767_a : IAttributeBase { }
     public interface 内部用户57261767_m
     {
         [IsFixed("true")]

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 用户.用户.用户集.用户.官方场景.成绩记录
 {
+    public interface 成绩记录57244587_a : IAttributeBase { }
     /// <summary>
     /// 通用命令接口
     /// </summary>

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.数据.学习时间普通表格.表.行
 {
+    public interface 行57258189_a : IAttributeBase { }
     /// <summary>
     /// 时 is left as passed in; hours come back in 时s.
     /// </summary>

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 namespace 管理端可视化.系统.系统备份普通表格.表.行
 {
 
+	public interface 行57252539_a : IAttributeBase { }
 	public interface 行57252539_m
 	{
 		[IsFixed("true")]

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 namespace 管理端可视化.系统.系统备份普通表格.表.助手
 {
 
+	public interface 助手57258832_a : IAttributeBase { }
 	/// <summary>
 	/// Only Execute is declared here; this component offers no Init.
 	/// </summary>

@@ -5,6 +5,7 @@ using Vis.Framework.Core;
 namespace 管理端可视化.系统.系统备份普通表格.表.常量构件
 {
 
+	public interface 常量构件57258833_a : IAttributeBase { }
 	/// <summary>
 	/// Only Execute is declared here; this component offers no Init.
 	/// </summary>

@@ -1,6 +1,7 @@
 using Vis.Framework.Core;
 namespace 仿真.系统.系统管理.备份周期.备份记录
 {
+    public interface 备份记录57258831_a : IAttributeBase { }
     /// <summary>
     /// 数据接口类，用于定义各种接口
     /// </summary>

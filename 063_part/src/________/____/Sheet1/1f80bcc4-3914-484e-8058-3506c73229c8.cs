@@ -33,6 +33,7 @@ public Sheet157255100Impl()
 				}catch(Exception e){throw new Exception(e.Message);}
 		}
 }
+public interface Sheet157255100_a : IAttributeBase { }
 public interface Sheet157255100_m{
 		[Vis.Framework.Core.IsEvent("false")]
 		void s账号是否包含特殊字符(string 新输入账号, ref bool 账号包含特殊字符, ref string 检查账号错误日志);

@@ -4,6 +4,7 @@ using System.Windows.Controls;
 
 namespace 管理端可视化.各种规则表格.规则普通表格.表.行
 {
+	public interface 行57260442_a : IAttributeBase { }
 	public interface 行57260442_m 
 	{
 		

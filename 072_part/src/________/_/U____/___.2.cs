@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.数据.用户排名普通表格.表.U排名助手
 {
+    public interface U排名助手57284921_a : IAttributeBase { }
     /// <summary>
     /// Contract for the ranking helper column, which declares only Execute.
     /// </summary>

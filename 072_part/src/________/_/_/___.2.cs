@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.数据.用户排名普通表格.表.行
 {
+    public interface 行57283408_a : IAttributeBase { }
     /// <summary>
     /// Contract for a table row, which declares only Execute.
     /// </summary>

@@ -4,6 +4,7 @@ using System.IO.Pipes;
 using Vis.Framework.Core;
 namespace 仿真.系统.行政区划.省级.市级
 {
+	public interface 市级57244873_a : IAttributeBase { }
 	/// <summary>
 	///市级
 	/// </summary>

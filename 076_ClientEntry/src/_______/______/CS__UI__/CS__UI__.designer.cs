@@ -9,6 +9,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端登录窗口.找回密码界面.CS用户UI逻辑
 {
+    public interface CS用户UI逻辑57264365_a : IAttributeBase { }
     public interface CS用户UI逻辑57264365_m
     {
         [IsEvent("false")][IsFixed("true")]

@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.各种规则表格.VIP套餐电子表格.电子表格.Sheet1
 {
+	 public interface Sheet157256808_a : IAttributeBase { }
 	 /// <summary>
 	 /// Contract for Sheet1. The framework calls Execute by name with a parameter array.
 	 /// </summary>

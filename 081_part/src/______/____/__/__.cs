@@ -74,6 +74,7 @@ namespace 界面.界面入口.自动备份界面.界面构件.助手
     	}
     	#endregion
     }
+    public interface 助手57266756_a : IAttributeBase { }
     public interface 助手57266756_m
     {
 

@@ -21,6 +21,7 @@ namespace 界面.界面入口.自动备份界面.界面构件.常量构件
     	{
     	}
     }
+    public interface 常量构件57266754_a : IAttributeBase { }
     /// <summary>
     /// Implementers expose only Execute, called by string method name with an object array of
     /// arguments.

@@ -21,6 +21,7 @@ namespace 界面.界面入口.自动备份界面.界面构件.备份数据
     	{
     	}
     }
+    public interface 备份数据57266398_a : IAttributeBase { }
     /// <summary>
     /// Any implementer must expose Execute so the framework can call it by method name.
     /// </summary>

@@ -33,6 +33,7 @@ namespace 管理端控件.用户.定价管理控件.新建修改套餐窗口.定
         #endregion
     }
 
+    public interface 定价管理UI逻辑257246090_a : IAttributeBase { }
     /// <summary>
     /// Interface for the window's UI logic; it declares Execute alone, fixed and non-event like its
     /// siblings.

@@ -1,5 +1,6 @@
 namespace 管理端控件.数据.数据总览控件.公用助手.常量构件
 {
+    public interface 常量构件150_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Contract exposing only the name-based Execute dispatcher.
     /// </summary>

@@ -4,6 +4,7 @@ using Vis.Framework.Core;
 
 namespace 管理端控件.用户.试用规则控件.新建修改界面.各种规则UI逻辑
 {
+    public interface 各种规则UI逻辑57260898_a : IAttributeBase { }
     public interface 各种规则UI逻辑57260898_m
     {
         [IsFixed("true")]

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Vis.Modules;
 
 namespace 管理端可视化.用户.定价套餐普通表格.表.行.绑VIP套餐
 {

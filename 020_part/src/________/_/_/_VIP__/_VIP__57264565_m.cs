@@ -1,5 +1,6 @@
 namespace 管理端可视化.用户.定价套餐普通表格.表.行.绑VIP套餐
 {
+    public interface 绑VIP套餐57264565_a : Vis.Framework.Core.IAttributeBase { }
     /// <summary>
     /// Interface for the VIP plan binding; argument order here matches the Execute array positions.
     /// </summary>

@@ -25,6 +25,7 @@ namespace 管理端可视化.用户.最终用户电子表格.电子表格.Sheet1
 		}
 	}
 
+	public interface 绑省57259804_a : IAttributeBase { }
 	public interface 绑省57259804_m
 	{
 		[IsEvent("false")]

@@ -25,6 +25,7 @@ namespace 管理端可视化.用户.最终用户电子表格.电子表格.Sheet1
 		}
 	}
 
+	public interface 绑市57259806_a : IAttributeBase { }
 	public interface 绑市57259806_m
 	{
 		[IsEvent("false")]

@@ -25,6 +25,7 @@ namespace 管理端可视化.用户.最终用户电子表格.电子表格.Sheet1
 		}
 	}
 
+	public interface 常量构件57253407_a : IAttributeBase { }
 	public interface 常量构件57253407_m
 	{
 		[IsEvent("false")]

@@ -1,6 +1,7 @@
 namespace 管理端控件.系统.软件版本控件.上传版本界面.公用助手.常量构件
 {
     using Vis.Framework.Core;
+    public interface 常量构件150_a : IAttributeBase { }
     /// <summary>
     /// Contract for the shared helper's constant component, with dispatch only.
     /// </summary>

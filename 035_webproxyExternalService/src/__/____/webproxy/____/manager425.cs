@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.webproxy.常量构件
 {
+    public interface 常量构件425_a : IAttributeBase { }
     /// <summary>
     /// By-name entry point only. Outputs come back through the same argument array.
     /// </summary>

@@ -9,6 +9,7 @@ public 账号57255101Impl()
 {
 }
 }
+public interface 账号57255101_a : IAttributeBase { }
 public interface 账号57255101_m{
 		[Vis.Framework.Core.IsFixed("true")][Vis.Framework.Core.IsEvent("false")]
 		void Execute(string c_method, object[] c___paramters);

@@ -9,6 +9,7 @@ public 绑用户57267884Impl()
 {
 }
 }
+public interface 绑用户57267884_a : IAttributeBase { }
 public interface 绑用户57267884_m{
 		[Vis.Framework.Core.IsEvent("false")][Vis.Framework.Core.IsFixed("true")]
 		void Execute(string c_method, object[] c___paramters);

@@ -52,6 +52,7 @@ public 公用助手57268301Impl()
 				}catch(Exception e){throw new Exception(e.Message);}
 		}
 }
+public interface 公用助手57268301_a : IAttributeBase { }
 public interface 公用助手57268301_m{
 		[Vis.Framework.Core.IsEvent("false")]
 		void CTrimEnd(string 输入字符串, string 分割符, ref string 输出字符串);

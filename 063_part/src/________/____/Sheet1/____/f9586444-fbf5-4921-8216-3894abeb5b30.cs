@@ -9,6 +9,7 @@ public 常量构件57255166Impl()
 {
 }
 }
+public interface 常量构件57255166_a : IAttributeBase { }
 public interface 常量构件57255166_m{
 		[Vis.Framework.Core.IsFixed("true")][Vis.Framework.Core.IsEvent("false")]
 		void Execute(string c_method, object[] c___paramters);

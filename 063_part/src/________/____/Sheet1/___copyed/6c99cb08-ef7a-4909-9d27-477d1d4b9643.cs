@@ -55,6 +55,7 @@ public 助手_copyed57269072Impl()
 		}
 
 }
+public interface 助手_copyed57269072_a : IAttributeBase { }
 public interface 助手_copyed57269072_m{
 		[Vis.Framework.Core.IsEvent("false")]
 		void 检查密码(string 密码明文, ref string 错误日志, ref int 安全等级, ref bool 密码合规);

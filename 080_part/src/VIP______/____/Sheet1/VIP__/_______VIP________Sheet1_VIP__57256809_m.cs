@@ -2,6 +2,7 @@ using Vis.Framework.Core;
 
 namespace 管理端可视化.各种规则表格.VIP套餐电子表格.电子表格.Sheet1.VIP套餐
 {
+	 public interface VIP套餐57256809_a : IAttributeBase { }
 	 /// <summary>
 	 /// Contract for the VIP package hooks. Execute dispatches to them by their exact method names,
 	 /// so renaming one silently stops its dispatch.

@@ -10,6 +10,7 @@ public 常量构件150Impl()
 }
 
 }
+public interface 常量构件150_a : IAttributeBase { }
 public interface 常量构件150_m{
 		[Vis.Framework.Core.IsFixed("true")][Vis.Framework.Core.IsEvent("false")]
 		void Execute(string c_method, object[] c___paramters);
