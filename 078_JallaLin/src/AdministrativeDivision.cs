@@ -5,7 +5,7 @@ namespace JallaLin
 { 
     /// <summary>
     /// A named division with a code and nested child divisions; the constructor stores the child
-    /// list as given, so null stays null.
+    /// list as given, so null (or none given) stays null.
     /// </summary>
     internal class AdministrativeDivision
     {
@@ -16,7 +16,7 @@ namespace JallaLin
         internal List<AdministrativeDivision> Children { get; set; }     
         
         internal AdministrativeDivision(String name,String code
-            ,List<AdministrativeDivision> ch)
+            ,List<AdministrativeDivision> ch = null)
         {
             Name = name;
             Code = code;

@@ -117,14 +117,3 @@ namespace Vis.SystemMVC.Framework.Core
     [Serializable]
     public abstract class StandardPage { }
 }
-
-namespace Common
-{
-    /// <summary>Marks a public method of a proxy library as a block the host may call by name.</summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Class, AllowMultiple = false)]
-    public class VisImportAttribute : Attribute
-    {
-        public VisImportAttribute(bool value) { Value = value; }
-        public bool Value { get; }
-    }
-}
