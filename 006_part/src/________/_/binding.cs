@@ -18,7 +18,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表
 		
         /// <summary>
         /// FTop当前页 is one-based. Page 1 starts at index 0, and page 3 with 10 per page starts at
-        /// 20. 表格序号 comes back as it came in.
+        /// 20. 表格序号, the same start in the table, comes back with it.
         /// </summary>
         [IsEvent("false")]
 		public void 计算起始实例序号(
@@ -36,6 +36,7 @@ namespace 管理端可视化.数据.官方作品普通表格.表
 		
  				// A page value of 0 or less gives a start index of 0 or below.
  				实例起始序号 = (FTop当前页 - 1) * 每页实例个数;
+ 				表格序号 = 实例起始序号;
 
 	     } 			catch (Exception Ee) {
 	
