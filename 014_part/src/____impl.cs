@@ -15,7 +15,7 @@ namespace 仿真.系统
 		}
 		
 		[IsEvent("false")]
-		public void 生成验证码C(string FromUi手机号, long 系统时间Ticks, ref string FromUi验证码)
+		public void 生成验证码C(string FromUi手机号, ref long 系统时间Ticks, ref string FromUi验证码)
 		{
 			try
 			{
@@ -61,8 +61,8 @@ namespace 仿真.系统
 				string phone = (string)_c___paramters[0];
 				long ticks = (Int64)_c___paramters[1];
 				string code = (string)_c___paramters[2];
-				生成验证码C(phone, ticks, ref code);
-				// Only slot 2 is written back.
+				生成验证码C(phone, ref ticks, ref code);
+				_c___paramters[1] = ticks;
 				_c___paramters[2] = code;
 			}
 		}
@@ -74,7 +74,7 @@ namespace 仿真.系统
 	public interface 验证码57245110_m
 	{
 		[IsEvent("false")]
-		void 生成验证码C(string FromUi手机号, long 系统时间Ticks, ref string FromUi验证码);
+		void 生成验证码C(string FromUi手机号, ref long 系统时间Ticks, ref string FromUi验证码);
 
 		[IsEvent("false")]
 		[IsFixed("true")]

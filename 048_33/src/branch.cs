@@ -234,10 +234,8 @@ namespace 用户.短信
 			{
 				
 				
-				// Anchored only at the start, so any string beginning "1", then at least one
-				// digit, then nine more digits passes, including ones with trailing text or more
-				// than eleven digits; e.g. "13812345678" passes, "23812345678" fails.
-				string strFilter = @"^[1]+[1,2,3,4,5,6,7,8,9,0]+\d{9}";
+				// Eleven digits starting with "1"; e.g. "13812345678" passes, "23812345678" fails.
+				string strFilter = @"^1\d{10}$";
 
                 var regex = new System.Text.RegularExpressions.Regex(strFilter);
 

@@ -2,7 +2,7 @@
 // JallaLin's CSendMsg calls. It builds the RPC request for the action (query parameters signed
 // with HMAC-SHA1 over the access key secret), sends it over HTTP and returns the answer's content.
 // The address comes from the setting ACS_ENDPOINT (environment), which points the request's
-// domain at a server on this machine.
+// domain at a server on this machine; with none set, nothing is sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -103,10 +103,10 @@ namespace Aliyun.Acs.Core
             string body = string.Join("&", query.Select(p => Encode(p.Key) + "=" + Encode(p.Value)));
 
             string endpoint = Environment.GetEnvironmentVariable("ACS_ENDPOINT");
-            string url = (string.IsNullOrEmpty(endpoint) ? "https://" + request.Domain : endpoint.TrimEnd('/')) + "/";
+            if (string.IsNullOrEmpty(endpoint)) throw new ClientException("SDK.EndpointNotSet", "no address is set for " + request.Domain);
+            string url = endpoint.TrimEnd('/') + "/";
             var web = (HttpWebRequest)WebRequest.Create(request.Method == MethodType.GET ? url + "?" + body : url);
             web.Method = request.Method.ToString();
-            web.Host = request.Domain;
             try
             {
                 if (request.Method == MethodType.POST)
