@@ -62,9 +62,8 @@ namespace 可视化.公用UI逻辑
                 self场景背景文件组 = "";
                 if (!System.String.IsNullOrEmpty(部件资源文件夹) && System.IO.Directory.Exists(部件资源文件夹))
                 {
-                    // Each output briefly holds a folder path. It is replaced by a file list only
-                    // if that folder exists. Otherwise the bare folder path stays and would count
-                    // as one entry.
+                    // Each output briefly holds a folder path. It is replaced by a file list if
+                    // that folder exists, and by an empty list if not.
                     self机器人部件文件组 = System.IO.Path.Combine(部件资源文件夹, "机器人\\部件");
                     self机器人背景文件组 = System.IO.Path.Combine(部件资源文件夹, "机器人\\背景场景");
                     self场景部件文件组 = System.IO.Path.Combine(部件资源文件夹, "场景\\部件");
@@ -75,18 +74,22 @@ namespace 可视化.公用UI逻辑
                     {
                         self机器人部件文件组 = 取子目录文件组(self机器人部件文件组);
                     }
+                    else self机器人部件文件组 = "";
                     if (System.IO.Directory.Exists(self机器人背景文件组))
                     {
                         self机器人背景文件组 = 取目录文件组(self机器人背景文件组);
                     }
+                    else self机器人背景文件组 = "";
                     if (System.IO.Directory.Exists(self场景部件文件组))
                     {
                         self场景部件文件组 = 取子目录文件组(self场景部件文件组);
                     }
+                    else self场景部件文件组 = "";
                     if (System.IO.Directory.Exists(self场景背景文件组))
                     {
                         self场景背景文件组 = 取目录文件组(self场景背景文件组);
                     }
+                    else self场景背景文件组 = "";
                 }
             }
             catch (System.Exception ex)
@@ -136,10 +139,7 @@ namespace 可视化.公用UI逻辑
                     self名称 = System.IO.Path.GetFileNameWithoutExtension(self本地路径);
                     // The category is the name of the file's parent folder. For "R\机器人\部件\门\x.png"
                     // the category is "门" and the name is "x".
-                    System.String 目录 = System.IO.Path.GetDirectoryName(self本地路径).TrimEnd('\\');
-                    // With no backslash in the directory, LastIndexOf gives -1 and the whole
-                    // directory string becomes the category.
-                    self分类 = 目录.Substring(目录.LastIndexOf('\\') + 1);
+                    self分类 = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(self本地路径));
                 }
             }
             catch (System.Exception ex)

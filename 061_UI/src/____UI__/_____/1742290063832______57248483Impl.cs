@@ -167,9 +167,9 @@ namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑三维资源
                     string[] filenames = Directory.GetFiles(folder1);
                     foreach (string filename in filenames)
                     {
-                        // The parent folder is found by the last backslash, so folder1 must not
-                        // end in a backslash, or the files land back in folder1 itself.
-                        string path1 = folder1.Substring(0, folder1.LastIndexOf('\\'));
+                        // The parent folder is the one above folder1, so folder1 must not end in a
+                        // separator, or the files land back in folder1 itself.
+                        string path1 = Path.GetDirectoryName(folder1);
                         path1 = Path.Combine(path1, Path.GetFileName(filename));
                         if (File.Exists(path1))
                         {

@@ -91,7 +91,7 @@ namespace 管理端可视化.数据.资源热度普通表格.表.助手
 						string code1 = 名称;
 						if (code1.Contains("."))
 						{
-							code1 = code1.Substring(code1.LastIndexOf('.'));
+							code1 = code1.Substring(code1.LastIndexOf('.') + 1);
 						}
 						远程文件名 = code1 + ".png";
 
@@ -154,7 +154,7 @@ namespace 管理端可视化.数据.资源热度普通表格.表.助手
 						string code1 = 名称;
 						if (code1.Contains("."))
 						{
-							code1 = code1.Substring(code1.LastIndexOf('.'));
+							code1 = code1.Substring(code1.LastIndexOf('.') + 1);
 						}
 						远程文件名 = code1 + ".png";
 

@@ -4,7 +4,7 @@ namespace 管理端可视化.数据.学习时间普通表格.表.行
 {
     public interface 行57258189_a : IAttributeBase { }
     /// <summary>
-    /// 时 is left as passed in; hours come back in 时s.
+    /// 时, 分 and 秒 are totals; 时s, 分s and 秒s are the parts of 时长文字.
     /// </summary>
     public interface 行57258189_m
     {
