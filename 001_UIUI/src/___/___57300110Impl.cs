@@ -65,15 +65,15 @@ namespace 可视化.公用UI逻辑.导出UI逻辑.导账单
                         index2 = 0;
                     }
 
-                    // Top-ups fill the rest of the page, but never more than count2. Example: 10 -
-                    // 5 = 5 < 8, so 5 rows.
-                    if (c - rcount1 < count2)
+                    // Top-ups fill the rest of the page, but never more than the count2 - index2
+                    // rows left from index2. Example: 10 - 5 = 5 < 8, so 5 rows.
+                    if (c - rcount1 < count2 - index2)
                     {
                         rcount2 = c - rcount1;
                     }
                     else
                     {
-                        rcount2 = count2;
+                        rcount2 = count2 - index2;
                     }
 
                 }
@@ -103,13 +103,12 @@ namespace 可视化.公用UI逻辑.导出UI逻辑.导账单
         {
             try
             {
-                // Rounds count / recordCount up, then adds one more page. Example: 10 per page and
-                // 25 records gives 2, then 3, then 4. A recordCount of 0 throws a division error,
-                // which is rethrown as a plain Exception.
+                // Rounds count / recordCount up. Example: 10 per page and 25 records gives 2, then
+                // 3. A recordCount of 0 throws a division error, which is rethrown as a plain
+                // Exception.
                 pageCount = count / recordCount;
 
                 if (count % recordCount != 0) { pageCount++; }
-                pageCount++;
             }
             catch (Exception ex) { throw new Exception(ex.Message); }
         }
@@ -211,10 +210,9 @@ namespace 可视化.公用UI逻辑.导出UI逻辑.导账单
         {
             try
             {
-                // The check matches substrings, so an account whose text already appears inside
-                // the list, even as part of a longer account, is not added. A null list or account
-                // throws here.
-                if (!用户账号组.Contains(s账号))
+                // The check matches whole items, so an account already in the list is not added
+                // again. A null account throws here.
+                if (!("," + 用户账号组 + ",").Contains("," + s账号 + ","))
                 {
                     // A comma goes only between items, so the first account has no leading
                     // separator.

@@ -21,8 +21,8 @@ namespace 管理端控件.用户.财务账单控件.退款窗口.绑VIP套餐分
         {
             try
             {
-                // A unit other than 天, 月 or 年 leaves the matching ref value as the caller passed
-                // it, and that value still feeds the total.
+                // A unit other than 天, 月 or 年 counts as 0 days, as in the expiry maths (029 助手).
+                时间days = 赠送时间days = 0;
                 switch (时间单位)
                 {
                     case "天":
@@ -127,8 +127,7 @@ namespace 管理端控件.用户.财务账单控件.退款窗口.绑VIP套餐分
         [IsEvent("false")]
         public void Execute(string _c_method, object[] _c___paramters)
         {
-            // Slots 4 to 6 are outputs. Their incoming values matter only when a unit is not
-            // recognised.
+            // Slots 4 to 6 are outputs.
             if (_c_method == "计算权益天数")
             {
 
