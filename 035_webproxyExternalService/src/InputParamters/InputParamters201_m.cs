@@ -27,10 +27,10 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
         void UserImport_count(string importUserJson, ref int count);
         /// <summary>
         /// Every field after the first int is passed by ref, so the implementation can fill or
-        /// rewrite each one in place.
+        /// rewrite each one in place; isOk is false when the index holds no imported user.
         /// </summary>
         [IsEvent("false")]
-        void UserImport_web(int int变量, ref string username, ref string password, ref int account_identity, ref string province, ref string city, ref string name, ref string sex, ref string _class, ref string hobby, ref string parent, ref string parent_phone, ref string period, ref string school, ref string phone, ref string agency);
+        void UserImport_web(int int变量, ref string username, ref string password, ref int account_identity, ref string province, ref string city, ref string name, ref string sex, ref string _class, ref string hobby, ref string parent, ref string parent_phone, ref string period, ref string school, ref string phone, ref string agency, ref bool isOk);
         [IsEvent("false")]
         [IsFixed("true")]
         void Execute(string c_method, object[] c___paramters);

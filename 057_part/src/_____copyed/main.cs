@@ -110,10 +110,11 @@ namespace 用户.用户.用户集.公用助手_copyed
         // This uses the incoming local path value and does not change it; that value is also
         // written back unchanged.
         本地全路径 = 本地路径 + "\\" + 本地文件名;
+        // The remote folder is built afresh, so a reused variable does not gather old paths. For
+        // example, "C:\\d\\x.png" gives "C:\\d\\".
+        远程路径 = "";
         for (int i = 0; i < strs2.Length - 1; i++)
         {
-          // Appends to whatever value came in for the remote path rather than starting empty. For
-          // example, "C:\\d\\x.png" adds "C:\\d\\".
           远程路径 = 远程路径 + strs2[i] + "\\";
         }
       }

@@ -132,7 +132,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
       }
     }
     [IsEvent("false")]
-    public void UserImport_web(int _int变量,ref string _username,ref string _password,ref int _account_identity,ref string _province,ref string _city,ref string _name,ref string _sex,ref string __class,ref string _hobby,ref string _parent,ref string _parent_phone,ref string _period,ref string _school,ref string _phone,ref string _agency){
+    public void UserImport_web(int _int变量,ref string _username,ref string _password,ref int _account_identity,ref string _province,ref string _city,ref string _name,ref string _sex,ref string __class,ref string _hobby,ref string _parent,ref string _parent_phone,ref string _period,ref string _school,ref string _phone,ref string _agency,ref bool _isOk){
       try{
         int int变量 = 0;
         string username = "";
@@ -184,6 +184,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
         if(l11_args[13]!=null)_parent_phone = (System.String)Convert.ChangeType(l11_args[13],typeof(System.String));
         if(l11_args[14]!=null)_province = (System.String)Convert.ChangeType(l11_args[14],typeof(System.String));
         if(l11_args[15]!=null)_city = (System.String)Convert.ChangeType(l11_args[15],typeof(System.String));
+        if(l11_args[16]!=null)_isOk = (System.Boolean)Convert.ChangeType(l11_args[16],typeof(System.Boolean));
       }
       catch(Exception e){
         throw new Exception(e.Message);
@@ -228,7 +229,8 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
         string a13 = (System.String)_c___paramters[13];
         string a14 = (System.String)_c___paramters[14];
         string a15 = (System.String)_c___paramters[15];
-        UserImport_web(a0,ref a1,ref a2,ref a3,ref a4,ref a5,ref a6,ref a7,ref a8,ref a9,ref a10,ref a11,ref a12,ref a13,ref a14,ref a15);
+        bool a16 = (System.Boolean)_c___paramters[16];
+        UserImport_web(a0,ref a1,ref a2,ref a3,ref a4,ref a5,ref a6,ref a7,ref a8,ref a9,ref a10,ref a11,ref a12,ref a13,ref a14,ref a15,ref a16);
         _c___paramters[1] = a1;
         _c___paramters[2] = a2;
         _c___paramters[3] = a3;
@@ -244,6 +246,7 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
         _c___paramters[13] = a13;
         _c___paramters[14] = a14;
         _c___paramters[15] = a15;
+        _c___paramters[16] = a16;
       }
     }
   }
@@ -449,7 +452,8 @@ namespace 界面.界面入口.webproxy.界面构件.ExternalService.InputParamte
     [IsEvent("false")]
     public void 上传后处理(string 头像本地地址){
       try{
-        File.Delete(头像本地地址);
+        // 上传前处理 leaves the path empty when it could not write the avatar; nothing to delete then.
+        if(!string.IsNullOrEmpty(头像本地地址))File.Delete(头像本地地址);
       }
       catch(Exception e){
         throw new Exception(e.Message);
