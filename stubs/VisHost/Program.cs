@@ -59,10 +59,16 @@ namespace VisHost
             return args;
         }
 
+        static readonly object loading = new object();
+
         public static Type FindType(string name)
         {
-            Type[] all = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Select(Assembly.LoadFrom)
-                .SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
+            Type[] all;
+            // Mono's Assembly.LoadFrom fails now and then ("Invalid Image") when two threads load
+            // the same file at once, as parallel tests do.
+            lock (loading)
+                all = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Select(Assembly.LoadFrom)
+                    .SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
             Type[] found = all.Where(t => t.FullName == name).ToArray();
             if (found.Length == 0) found = all.Where(t => t.Name == name).ToArray();
             if (found.Length == 1) return found[0];
