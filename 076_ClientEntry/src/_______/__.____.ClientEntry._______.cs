@@ -68,7 +68,7 @@ namespace 界面.界面入口.ClientEntry.客户端登录窗口
 			}
         
         /// <summary>
-        /// _bool1 is never read or assigned here, so Execute writes it back unchanged.
+        /// _bool1 reports whether a saved password was found for the user.
         /// </summary>
         [Vis.Framework.Core.IsEvent("false")]
 		public void 取密码E(ref bool _bool1 ,string _密码文件路径 ,string _username ,ref string _password ,ref bool _密码过期)
@@ -98,6 +98,7 @@ namespace 界面.界面入口.ClientEntry.客户端登录窗口
 				{
 					_密码过期 = (bool)System.Convert.ChangeType(objs[3], typeof(bool));
 				}
+				_bool1 = !string.IsNullOrEmpty(_password);
 				
 				
 

@@ -5,7 +5,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口
 {
-    public interface ClientEntry8_a : IAttributeBase { }
+    public interface ClientEntry8_a : IAttributeBase, IExecuteBase { }
     /// <summary>
     /// Entry window operations: loading window, single-instance check, software mode and contest
     /// flag from config, and news image download.

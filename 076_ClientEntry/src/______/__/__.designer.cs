@@ -10,7 +10,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.助手
 {
-    public interface 助手57247817_a : IAttributeBase { }
+    public interface 助手57247817_a : IAttributeBase, IExecuteBase { }
     public interface 助手57247817_m
     {
         [IsEvent("false")]
