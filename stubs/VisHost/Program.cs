@@ -59,10 +59,16 @@ namespace VisHost
             return args;
         }
 
+        static readonly object loading = new object();
+
         public static Type FindType(string name)
         {
-            Type[] all = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Select(Assembly.LoadFrom)
-                .SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
+            Type[] all;
+            // Mono's Assembly.LoadFrom of one file from two threads at once can fail with
+            // "Invalid Image" (tests run in parallel), so the folder is loaded by one at a time.
+            lock (loading)
+                all = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Select(Assembly.LoadFrom)
+                    .SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
             Type[] found = all.Where(t => t.FullName == name).ToArray();
             if (found.Length == 0) found = all.Where(t => t.Name == name).ToArray();
             if (found.Length == 1) return found[0];
