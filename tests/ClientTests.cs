@@ -143,7 +143,7 @@ namespace Tests
         [Fact]
         public void RememberedPasswordExpiresAfterThirtyDaysAndForeignFilesAreIgnored()
         {
-            DateTime today = DateTime.Parse(DateTime.Now.ToShortDateString() + " 0:00:00");
+            DateTime today = DateTime.Today;
             string file = PathOf("pw.dat");
             using (var w = new BinaryWriter(File.Create(file)))
             {
@@ -212,6 +212,8 @@ namespace Tests
                 Assert.Equal(new object[] { api.Url, "19900000000", false, "考号不存在" }, Run(Contest, "发送验证码", api.Url, "19900000000", "true", ""));
                 Assert.Equal(new object[] { api.Url, "13800000002", true, "验证码已发送" }, Run(Contest, "发送验证码", api.Url, "13800000002", "false", ""));
                 string code = smsLog.ToString().Trim().Split(' ')[3];
+                Assert.Equal(new object[] { 59, "60秒后重发" }, Run(Contest, "取重发文本", "60", ""));
+                Assert.Equal(new object[] { 0, "1秒后重发" }, Run(Login, "取重发注册验证码提示", "1", ""));
 
                 string wrong = code == "000000" ? "000001" : "000000";
                 object[] slots = Run(Contest, "登录_短信", api.Url, wrong, "", "13800000002", "0", "false", "false", "", "");
@@ -231,11 +233,9 @@ namespace Tests
         [InlineData("13800000001", true, "")]
         [InlineData("23800000001", false, "无效手机号")]
         [InlineData("1380000", false, "无效手机号")]
-        public void PhoneCheckAndResendCountdown(string number, bool valid, string message)
+        public void PhoneNumberCheck(string number, bool valid, string message)
         {
             Assert.Equal(new object[] { number, valid, message }, Run(Contest, "验证手机号是否正确", number, "false", "x"));
-            Assert.Equal(new object[] { 59, "60秒后重发" }, Run(Contest, "取重发文本", "60", ""));
-            Assert.Equal(new object[] { 0, "1秒后重发" }, Run(Login, "取重发注册验证码提示", "1", ""));
         }
 
         [Fact]
