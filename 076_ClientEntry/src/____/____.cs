@@ -5,7 +5,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.下载窗口
 {
-    public interface 下载窗口57267055_a : IAttributeBase { }
+    public interface 下载窗口57267055_a : IAttributeBase, IExecuteBase { }
     /// <summary>
     /// Download window: shows the window and reads its title from a file path.
     /// </summary>

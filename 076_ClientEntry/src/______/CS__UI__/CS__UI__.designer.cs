@@ -10,7 +10,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.CS用户UI逻辑
 {
-    public interface CS用户UI逻辑57247815_a : IAttributeBase { }
+    public interface CS用户UI逻辑57247815_a : IAttributeBase, IExecuteBase { }
     public interface CS用户UI逻辑57247815_m
     {
         [IsEvent("false")][IsFixed("true")]

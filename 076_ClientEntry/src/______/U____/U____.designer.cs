@@ -8,7 +8,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.U排名助手
 {
-    public interface U排名助手57252818_a : IAttributeBase { }
+    public interface U排名助手57252818_a : IAttributeBase, IExecuteBase { }
     public interface U排名助手57252818_m
     {
         [IsEvent("false")][IsFixed("true")]

@@ -9,7 +9,7 @@ using Vis.Framework.Core;
 
 namespace 界面.界面入口.ClientEntry.客户端主窗体.官方资源UI逻辑
 {
-    public interface 官方资源UI逻辑57248607_a : IAttributeBase { }
+    public interface 官方资源UI逻辑57248607_a : IAttributeBase, IExecuteBase { }
     public interface 官方资源UI逻辑57248607_m
     {
         [IsEvent("false")][IsFixed("true")]
