@@ -11,6 +11,10 @@ namespace CodeLink
         public string HostName { set; get; }
         TcpClient m_client = null;
         /// <summary>
+        /// False when Start could not connect.
+        /// </summary>
+        public bool Connected { get { return m_client != null; } }
+        /// <summary>
         /// Finalizer closes the socket if Stop was not called.
         /// </summary>
         ~CTCPClient()

@@ -323,6 +323,11 @@ namespace CodeLink
             return Read("127.0.0.1");
         }
 
+        static bool IsRunning(Thread thread)
+        {
+            return thread != null && thread.IsAlive;
+        }
+
         #region 操作
         /// <summary>
         /// 启动监听服务器
@@ -358,10 +363,11 @@ namespace CodeLink
                 m_lstReceiveDatas.Clear();
                 m_lstReceiveRemain.Clear();
 
-                // Busy-waits with no sleep or timeout until both worker threads clear their
-                // fields. Called from the finalizer before Start has ever run, both fields are
-                // already null, so it does not wait.
-                while (this.m_ListenConnectedThread != null || this.m_ReceiveThread != null)
+                // Busy-waits with no sleep or timeout until both worker threads have cleared their
+                // fields or ended: at process exit the runtime ends them before the finalizer
+                // calls this, and they never clear their fields. Called from the finalizer before
+                // Start has ever run, both fields are already null, so it does not wait.
+                while (IsRunning(this.m_ListenConnectedThread) || IsRunning(this.m_ReceiveThread))
                 {
                     //等线程都释放之后再继续
 

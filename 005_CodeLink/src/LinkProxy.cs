@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -64,12 +65,14 @@ namespace CodeLink
 
             /*然后创建运行客户端*/
             string ip = "127.0.0.1";
-            // The constructor always returns an object, so this check never fails. A failed
-            // connect leaves the client with no socket, and every later Send is silently dropped.
             _tcpSend = new CTCPClient(ip, _sendPort);
+            _tcpSend.Start();
+            // With no runtime listening there is no link: the calls then return their defaults
+            // instead of waiting for a reply that cannot come.
+            if (!_tcpSend.Connected)
+                _tcpSend = null;
             if (_tcpSend != null)
             {
-                _tcpSend.Start();
 
                 /*首先发送过去自己的地址*/
                 using (MemoryStream ms = new MemoryStream())
@@ -98,7 +101,7 @@ namespace CodeLink
         /// <summary>
         /// Returns "" when no frame is queued, when the frame is not FromSimRunningServer, or when
         /// it carries no content. Otherwise it returns "callname,callId,num". num is formatted with
-        /// the current culture, so a decimal comma would add a field when the string is split.
+        /// the invariant culture, so a decimal comma cannot add a field when the string is split.
         /// </summary>
         string Read()
         {
@@ -126,7 +129,7 @@ namespace CodeLink
                                 double num = br.ReadDouble();
 
                                 br.Close();
-                                strResult = callname + "," + callId.ToString() + "," + num.ToString();
+                                strResult = callname + "," + callId.ToString() + "," + num.ToString(CultureInfo.InvariantCulture);
                             }
                         }
                     }
@@ -159,8 +162,8 @@ namespace CodeLink
 
                     if (!string.IsNullOrEmpty(msg))
                     {
-                        // RemoveEmptyEntries means a call name containing commas, or a number
-                        // formatted with a comma, shifts the callId and value fields out of place.
+                        // RemoveEmptyEntries means a call name containing commas shifts the callId
+                        // and value fields out of place.
                         string[] strSubs = msg.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (strSubs.Length >= 2)
                         {
@@ -315,11 +318,12 @@ namespace CodeLink
             int nRet = -1;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbSecond");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
 
                     byte[] bytes = ms.ToArray();
                     bw.Close();
@@ -331,12 +335,9 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    // _callId is read again here, not kept from the send. Another call sent from a
-                    // different thread in between would make this wait on that call's number
-                    // instead.
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -373,11 +374,12 @@ namespace CodeLink
             double ret = -1.0f;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbAnalog");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     // The num parameter is not sent. Only port and type reach the runtime.
                     bw.Write(port);
                     bw.Write(type);
@@ -391,15 +393,15 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
                             if (subs[0] == "rbAnalog")
                             {
-                                if (!double.TryParse(subs[2], out ret))
+                                if (!double.TryParse(subs[2], NumberStyles.Float, CultureInfo.InvariantCulture, out ret))
                                     ret = -1.0f;
                             }
                         }
@@ -424,11 +426,12 @@ namespace CodeLink
             int ret = -1;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbDigital");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     bw.Write(port);
                     bw.Write(type);
 
@@ -441,9 +444,9 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -498,11 +501,12 @@ namespace CodeLink
             int ret = -1;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbScanLine");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     bw.Write(port);
 
                     byte[] bytes = ms.ToArray();
@@ -515,9 +519,9 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -559,11 +563,12 @@ namespace CodeLink
             int ret = 0;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbSpeed");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     bw.Write(port);
 
                     byte[] bytes = ms.ToArray();
@@ -576,9 +581,9 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -610,11 +615,12 @@ namespace CodeLink
             int ret = 0;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbCompareColor");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     bw.Write(port);
                     bw.Write(type);
 
@@ -628,9 +634,9 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -659,11 +665,12 @@ namespace CodeLink
             double ret = 0;
             if (_tcpSend != null)
             {
+                int callId = ++this._callId;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     BinaryWriter bw = new BinaryWriter(ms);
                     bw.Write("rbCompareGPS");
-                    bw.Write(++this._callId);
+                    bw.Write(callId);
                     bw.Write(port);
                     bw.Write(type);
 
@@ -677,15 +684,15 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(_callId))
+                    if (_lstReceiveMsg.ContainsKey(callId))
                     {
-                        string result = _lstReceiveMsg[_callId];
+                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
                             if (subs[0] == "rbCompareGPS")
                             {
-                                if (!double.TryParse(subs[2], out ret))
+                                if (!double.TryParse(subs[2], NumberStyles.Float, CultureInfo.InvariantCulture, out ret))
                                     ret = -1;
                             }
                         }
