@@ -245,7 +245,13 @@ namespace FaceDetection
         public void ClosedVideoSource()
         {
             //关闭动态链接库
-            FreeLibrary(dhlib);
+            // CFP.CloseVideo calls this and then closes the window, which calls it again: the
+            // library is freed once.
+            if (dhlib != IntPtr.Zero)
+            {
+                FreeLibrary(dhlib);
+                dhlib = IntPtr.Zero;
+            }
             if (videoSource != null)
             {
                 backgroundWorker2.CancelAsync();
