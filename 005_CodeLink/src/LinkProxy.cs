@@ -73,7 +73,6 @@ namespace CodeLink
                 _tcpSend = null;
             if (_tcpSend != null)
             {
-
                 /*首先发送过去自己的地址*/
                 using (MemoryStream ms = new MemoryStream())
                 {
