@@ -1,5 +1,4 @@
 using FaceDetection.model;
-using Newtonsoft.Json;
 using OpenCvSharp;
 using OpenCvSharp.Extensions;
 using System;
@@ -13,6 +12,8 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 
 namespace FaceDetection
 {
@@ -244,7 +245,13 @@ namespace FaceDetection
         public void ClosedVideoSource()
         {
             //关闭动态链接库
-            FreeLibrary(dhlib);
+            // CFP.CloseVideo calls this and then closes the window, which calls it again: the
+            // library is freed once.
+            if (dhlib != IntPtr.Zero)
+            {
+                FreeLibrary(dhlib);
+                dhlib = IntPtr.Zero;
+            }
             if (videoSource != null)
             {
                 backgroundWorker2.CancelAsync();
