@@ -184,11 +184,6 @@ namespace python
                 // streams is lost.
                 filepathContent = reader.ReadToEnd() + error.ReadToEnd();
 
-                //将运行结果写入标准输入流
-                process.StandardInput.WriteLine(filepathContent);
-                //设置标准输入流自动刷新
-                process.StandardInput.AutoFlush = true;
-
                 process.WaitForExit();
                 process.Close();
             }

@@ -626,12 +626,10 @@ namespace IMathC
 		public void Round_double(object value, object decimals, ref object result)
 		{
 			result = 0;
-			// Only decimal values reach the int decimals path, and only double values reach the
-			// bool path.
-			if (value is decimal && decimals is int)
+			if (value is double && decimals is int)
 			{
-				decimal tempResult = Convert.ToDecimal(result);
-				this.Round_decimal((decimal) value, (int) decimals, ref tempResult);
+				double tempResult = Convert.ToDouble(result);
+				this.Round_double((double) value, (int) decimals, ref tempResult);
 				result = tempResult;
 				return;
 			}
