@@ -49,6 +49,10 @@ namespace JallaLin
 			CreateUserId2(8, ref userId);
 		}
 
+        // One generator for every call: a new one seeded from the clock on each call gives the
+        // same ID to calls made within one clock tick.
+        static readonly Random rd = new Random();
+
         /// <summary>
         /// 生成指定长度的userId
         /// </summary>
@@ -57,9 +61,6 @@ namespace JallaLin
 		{
 			string Code = "";
 			string Str = "";
-			// A new Random is made on every call and seeded from the system clock, so two calls
-			// made very close together can return the same ID.
-			var rd = new Random();
 			for (int i = 1; i <= length; i++)
 			{
 				// The even or odd roll picks digit or letter. The digit and the letter offset each

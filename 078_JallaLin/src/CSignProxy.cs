@@ -20,7 +20,7 @@ namespace JallaLin
             IDictionary<string, string> parameters = new Dictionary<string, string>
             {
                 { "out_trade_no", 订单号 },
-                { "product_code", "PAST_INSTANT_TRADE_PAY" },
+                { "product_code", "FAST_INSTANT_TRADE_PAY" },
                 { "total_amount",  Math.Round(订单金额, 2).ToString("0.00") },
                 { "subject", VIP套餐编号 },
                 { "body", VIP套餐名称 }

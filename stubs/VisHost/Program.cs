@@ -3,6 +3,8 @@
 // arguments converted to the method's parameter types, and prints every slot of the array after.
 //   VisHost <component class> <method> [arg ...]
 //   VisHost invoke <dllPath> <type> <method> [arg ...]
+// Several calls joined by a lone "+" run one after another in the same process, as the host makes
+// them, so a proxy's state (rows added, a file opened) carries from one call to the next.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -19,17 +21,24 @@ namespace VisHost
         {
             try
             {
-                object[] slots;
-                if (argv.Length >= 4 && argv[0] == "invoke")
-                    slots = Invoke(argv[1], argv[2], argv[3], argv.Skip(4).ToArray());
-                else if (argv.Length >= 2)
-                    slots = Run(argv[0], argv[1], argv.Skip(2).ToArray());
-                else
+                for (int start = 0, end; start <= argv.Length; start = end + 1)
                 {
-                    Console.Error.WriteLine("usage: VisHost <component class> <method> [arg ...]\n       VisHost invoke <dllPath> <type> <method> [arg ...]");
-                    return 2;
+                    end = Array.IndexOf(argv, "+", start);
+                    if (end < 0) end = argv.Length;
+                    string[] call = argv.Skip(start).Take(end - start).ToArray();
+                    object[] slots;
+                    if (call.Length >= 4 && call[0] == "invoke")
+                        slots = Invoke(call[1], call[2], call[3], call.Skip(4).ToArray());
+                    else if (call.Length >= 2)
+                        slots = Run(call[0], call[1], call.Skip(2).ToArray());
+                    else
+                    {
+                        Console.Error.WriteLine("usage: VisHost <component class> <method> [arg ...] [+ <next call> ...]\n       VisHost invoke <dllPath> <type> <method> [arg ...]");
+                        return 2;
+                    }
+                    if (start > 0) Console.WriteLine("+");
+                    foreach (object slot in slots) Console.WriteLine(Show(slot));
                 }
-                foreach (object slot in slots) Console.WriteLine(Show(slot));
                 return 0;
             }
             catch (Exception e)
