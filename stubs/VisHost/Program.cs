@@ -68,10 +68,13 @@ namespace VisHost
             return args;
         }
 
+        // Loaded once: Mono can fail with "Invalid Image" when two threads load the same file at once.
+        static readonly Lazy<Type[]> Components = new Lazy<Type[]>(() => Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll")
+            .Select(Assembly.LoadFrom).SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray());
+
         public static Type FindType(string name)
         {
-            Type[] all = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Select(Assembly.LoadFrom)
-                .SelectMany(Types).Where(t => typeof(IExecuteBase).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
+            Type[] all = Components.Value;
             Type[] found = all.Where(t => t.FullName == name).ToArray();
             if (found.Length == 0) found = all.Where(t => t.Name == name).ToArray();
             if (found.Length == 1) return found[0];
