@@ -263,7 +263,7 @@ namespace Tests
 
         static object[] GetWebUser(int index)
         {
-            return Call(Web + "InputParamters.InputParamters201Impl", "UserImport_web", index, "x", "x", 9, "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x");
+            return Call(Web + "InputParamters.InputParamters201Impl", "UserImport_web", index, "x", "x", 9, "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", false);
         }
 
         [Fact]
@@ -274,9 +274,9 @@ namespace Tests
                 "\"sex\":\"男\",\"school\":\"一中\",\"period\":\"初中\",\"_class\":\"3班\",\"hobby\":\"编程\",\"parent\":\"王父\",\"parentPhone\":\"13900000001\"," +
                 "\"province\":\"广东省\",\"city\":\"广州市\"},{\"userId\":\"W002\"}]}";
             Assert.Equal(2, Call(input, "UserImport_count", json, 0)[1]);
-            Assert.Equal(new object[] { 0, "W001", "p1", 14, "广东省", "广州市", "王五", "男", "3班", "编程", "王父", "13900000001", "初中", "一中", "13800000001", "代理A" }, GetWebUser(0));
+            Assert.Equal(new object[] { 0, "W001", "p1", 14, "广东省", "广州市", "王五", "男", "3班", "编程", "王父", "13900000001", "初中", "一中", "13800000001", "代理A", true }, GetWebUser(0));
             Assert.Equal(new object[] { 1, "W002", "x", 0 }, GetWebUser(1).Take(4));   // a field the JSON lacks leaves the caller's value
-            Assert.Equal(new object[] { 2, "", "", 0, "" }, GetWebUser(2).Take(5));
+            Assert.Equal(new object[] { 2, "", "", 0, "", false }, GetWebUser(2).Take(5).Append(GetWebUser(2)[16]));
 
             // JSON that does not parse counts 0 and keeps the earlier import.
             Assert.Equal(0, Call(input, "UserImport_count", "{\"users\":[", 5)[1]);
