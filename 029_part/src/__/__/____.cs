@@ -85,9 +85,9 @@ namespace 用户.账号
 					// An unparseable or empty stored date counts as needing an update.
 					if ( DateTime.TryParse( 上次更新VIP账号日期,out _本地变量_系统日期 ) == true )
 					{
-						TimeSpan _本地变量_仍需天数 = _本地变量_系统日期.Subtract( _本地变量_当前时间 );
-						// True only when the stored date lies more than one full day after the
-						// current moment.
+						TimeSpan _本地变量_仍需天数 = _本地变量_当前时间.Subtract( _本地变量_系统日期 );
+						// True when more than one full day has passed since the stored date, that is
+						// from the day after it on.
 						LinkUi操作返回b = _本地变量_仍需天数.TotalDays > 1;
 					}
 					else
