@@ -48,7 +48,7 @@ namespace JallaLin
         /// <param name="charset">编码格式</param>
         /// <param name="signType">签名方式</param>
         /// <returns>签名后字符串</returns>
-        static string RSASign(IDictionary<string, string> parameters, string privateKeyPem, string charset, string signType,ref string signContent)
+        internal static string RSASign(IDictionary<string, string> parameters, string privateKeyPem, string charset, string signType,ref string signContent)
         { 
             signContent  = GetSignContent(parameters);
             string sign = RSASignCharSet( signContent, privateKeyPem, charset, signType);           
