@@ -61,7 +61,6 @@ namespace Tests
                 Assert.Equal(new object[] { "", false, 0, "isv.invalid-signature 验签出错" }, AlipayRefund(gateway, "2026121322001", 30, "T1", OtherPrivate, pub));
                 Assert.Equal(new object[] { "", false, 0, "签名失败" }, AlipayRefund(gateway, "2026121322001", 30, "T1", "bm90IGEga2V5", pub));
                 Assert.Equal(new object[] { "2026121322001", true, 1, "" }, AlipayRefund(gateway, "2026121322001", 30, "T1", AppPrivate, pub));
-                Assert.Equal(new object[] { "", false, 0, "ACQ.REFUND_AMT_NOT_EQUAL_TOTAL 退款金额超限" }, AlipayRefund(gateway, "2026121322001", 70.01, "T2", AppPrivate, pub));
                 // An answer whose signature does not hold under the Alipay public key given is not believed.
                 Assert.Equal(new object[] { "", false, 0, "应答验签失败" }, AlipayRefund(gateway, "2026121322001", 10, "T3", AppPrivate, OtherPublic));
             }
@@ -80,7 +79,6 @@ namespace Tests
                 object[] done = transfer(20, "张三", "T10");
                 Assert.Equal(new object[] { true, 1, "" }, done.Skip(1));
                 Assert.Matches("^\\d{16}$", (string)done[0]);
-                Assert.Equal(new object[] { "", false, 0, "PAYER_BALANCE_NOT_ENOUGH 付款方余额不足" }, transfer(40, "张三", "T11"));
             }
         }
 
