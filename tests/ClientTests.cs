@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using ContestApi;
@@ -43,11 +41,7 @@ namespace Tests
 
         ContestApiServer StartApi()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return new ContestApiServer(port, folder, smsLog);
+            return new ContestApiServer(Loopback.FreePort(), folder, smsLog);
         }
 
         static object[] Run(string component, string method, params string[] args)

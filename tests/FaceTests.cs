@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using FaceDetection.model;
@@ -50,15 +49,6 @@ namespace Tests
             }
         }
 
-        static int FreePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         [Theory]
         [InlineData(200, true)]
         [InlineData(500, false)]
@@ -66,7 +56,7 @@ namespace Tests
         {
             string snapshot = Path.GetTempFileName();
             File.WriteAllText(snapshot, "jpeg bytes of the snapshot");
-            string url = "http://127.0.0.1:" + FreePort() + "/upload/";
+            string url = "http://127.0.0.1:" + Loopback.FreePort() + "/upload/";
             using (HttpListener service = new HttpListener())
             {
                 service.Prefixes.Add(url);

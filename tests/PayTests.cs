@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using PayGateway;
 using Xunit;
 
@@ -28,10 +26,7 @@ namespace Tests
 
         static Gateway Start()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            int port = Loopback.FreePort();
             Environment.SetEnvironmentVariable("ALIPAY_GATEWAY", "http://127.0.0.1:" + port);
             Environment.SetEnvironmentVariable("WXPAY_GATEWAY", "http://127.0.0.1:" + port);
             var gateway = new Gateway(port, GatewayPrivate);

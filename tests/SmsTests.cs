@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace Tests
@@ -44,7 +42,7 @@ namespace Tests
         [Fact]
         public void SendingGoesThroughTheGatewayOnlyWithTheRightKeyAndNumber()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             Environment.SetEnvironmentVariable("ACS_ENDPOINT", "http://127.0.0.1:" + port);
             using (var gateway = new SmsGateway.Gateway(port, new Dictionary<string, string> { ["id1"] = "secret1" }))
             {
@@ -67,15 +65,6 @@ namespace Tests
         static object[] Send(string phone, string code, string id, string key)
         {
             return VisHost.Program.Run(Sms, "sendE", new[] { phone, code, id, key, "SMS_1", "平台", "0", "false", "" });
-        }
-
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
     }
 }
