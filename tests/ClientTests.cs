@@ -54,6 +54,7 @@ namespace Tests
         [Fact]
         public void StartUpReadsModeAndLinkAndDownloadsTheNews()
         {
+            Run(Entry, "ShowLoadingWIndow");   // starts the LoadingApp.exe placed beside the output
             using (var api = StartApi())
             {
                 File.WriteAllText(PathOf("config.txt"), "[软件模式] 3\n[下载链接] " + api.Url + "files/news.png\n", Encoding.UTF8);
@@ -227,6 +228,7 @@ namespace Tests
         [InlineData("13800000001", true, "")]
         [InlineData("23800000001", false, "无效手机号")]
         [InlineData("1380000", false, "无效手机号")]
+        [InlineData("15912345678abc", false, "无效手机号")]
         public void PhoneNumberCheck(string number, bool valid, string message)
         {
             Assert.Equal(new object[] { number, valid, message }, Run(Contest, "验证手机号是否正确", number, "false", "x"));

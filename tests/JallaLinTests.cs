@@ -130,6 +130,9 @@ namespace Tests
                 Assert.Equal(new object[] { 1, "" }, slots.Skip(6).Take(2));
                 Assert.Equal("body=VIP月卡&out_trade_no=X20260101001&product_code=FAST_INSTANT_TRADE_PAY&subject=一个月会员&total_amount=68.50", slots[9]);
                 Assert.True(rsa.VerifyData(Encoding.UTF8.GetBytes((string)slots[9]), "SHA1", Convert.FromBase64String((string)slots[8])));
+                foreach (string unreadable in new[] { "not Base64!", "bm90IGEga2V5" })   // not Base64; Base64 that is no PKCS#1 key
+                    Assert.Equal(new object[] { 0, "签名失败", "" }, Call(Web + "OutputParamters.Bills.Bills57251547Impl", "取支付宝签名",
+                        "2021000000000000", "X20260101001", 68.5, "VIP月卡", "一个月会员", unreadable, 0, "", "", "").Skip(6).Take(3));
             }
         }
 

@@ -40,7 +40,7 @@ namespace Tests
         [Fact]
         public void AvatarPathTakesItsExtensionAndRemoteFolder()
         {
-            object[] slots = Run("仿真.公用.公用助手149Impl", "获取路径", @"u\头像\7.jpg", "", "", @"C:\l", "", "");
+            object[] slots = Run("仿真.公用.公用助手149Impl", "获取路径", @"u\头像\7.jpg", "", "", @"C:\l", "", @"u\头像\");   // a reused variable starts afresh
             Assert.Equal(new object[] { @"u\头像\7.jpg", "7.jpg", "头像.jpg", @"C:\l", @"C:\l\头像.jpg", @"u\头像\" }, slots);
         }
 

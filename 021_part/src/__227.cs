@@ -100,10 +100,10 @@ namespace 仿真.公用
             远程文件名 = b[b.Length - 1];
             // The local path is read here, not written, so the caller must supply it first.
             本地全路径 = 本地路径 + "\\" + 本地文件名;
+            // The remote folder is built afresh, so a reused variable does not gather old paths.
+            远程路径 = "";
             for (int i = 0; i < b.Length - 1; i++)
             {
-                // Folders are appended to the incoming value with a trailing backslash each, so a
-                // non-empty starting value is kept as a prefix.
                 远程路径 = 远程路径 + b[i] + "\\";
             }
                 

@@ -96,9 +96,10 @@ namespace JallaLin
         /// <returns>签名结果</returns>
         static string RSASignCharSet(string data, string privateKeyPem, string charset, string signType)
         {
-            // Returns null on an undecodable key, which makes SignData below throw a
-            // NullReferenceException.
+            // Returns null on an undecodable key, which comes back as a null signature.
             RSACryptoServiceProvider rsa = LoadCertificateString(privateKeyPem, signType);
+            if (rsa == null)
+                return null;
 
             byte[] signatureBytes;
 
@@ -127,12 +128,11 @@ namespace JallaLin
         private static RSACryptoServiceProvider LoadCertificateString(string strKey , string signType )
         {
             byte[] data;
-            // The key is raw Base64 DER with no PEM header; invalid Base64 throws here, outside
-            // the try.
-            data = Convert.FromBase64String(strKey);
 #pragma warning disable CS0168 // 声明了变量“ex”，但从未使用过
             try
             {
+                // The key is raw Base64 DER with no PEM header.
+                data = Convert.FromBase64String(strKey);
                 return DecodeRSAPrivateKey(data,signType);
             }
             catch (Exception ex)

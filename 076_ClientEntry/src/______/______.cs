@@ -318,10 +318,8 @@ namespace 界面.界面入口.ClientEntry.比赛登录窗口
         public void 验证手机号是否正确(string 考号,ref bool bool1,ref string selfMsg)
         {
             try{
-                // Unanchored at the end, so a leading "1" followed by at least ten more digits
-                // matches, and trailing characters are allowed. The commas in the class also match
-                // a literal comma. A null exam number throws from IsMatch.
-                Regex reg=new Regex("^[1]+[0,1,2,3,4,5,6,7,8,9]+\\d{9}");
+                // Eleven digits starting with "1". A null exam number throws from IsMatch.
+                Regex reg=new Regex("^1\\d{10}$");
                 if(reg.IsMatch(考号))
                 {
                     bool1=true;
