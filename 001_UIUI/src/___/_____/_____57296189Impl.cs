@@ -84,20 +84,20 @@ namespace 可视化.公用UI逻辑.导出UI逻辑.导用户.绑用户账号
                 string _姓名 = (string)_c___paramters[1];
                 string _性别 = (string)_c___paramters[2];
                 string _电话 = (string)_c___paramters[3];
-                string _身份代码 = (string)_c___paramters[4];
-                string _类别代码 = (string)_c___paramters[5];
-                string _状态代码 = (string)_c___paramters[6];
-                string _省 = (string)_c___paramters[7];
-                string _市 = (string)_c___paramters[8];
-                string _学校 = (string)_c___paramters[9];
-                string _代理 = (string)_c___paramters[10];
+                string _省 = (string)_c___paramters[4];
+                string _市 = (string)_c___paramters[5];
+                string _学校 = (string)_c___paramters[6];
+                string _代理 = (string)_c___paramters[7];
+                string _套餐 = (string)_c___paramters[8];
+                string _购买日期 = (string)_c___paramters[9];
+                string _到期日期 = (string)_c___paramters[10];
                 double _账户余额 = (double)_c___paramters[11];
                 long _在线时长Ticks = (long)_c___paramters[12];
                 string _注册日期 = (string)_c___paramters[13];
                 int 身份代码 = (int)_c___paramters[14];
                 int 类别代码 = (int)_c___paramters[15];
                 int 状态代码 = (int)_c___paramters[16];
-                add(_账号, _姓名, _性别, _电话, _身份代码, _类别代码, _状态代码, _省, _市, _学校, _代理, _账户余额, _在线时长Ticks, _注册日期, 身份代码, 类别代码, 状态代码);
+                add(_账号, _姓名, _性别, _电话, _省, _市, _学校, _代理, _套餐, _购买日期, _到期日期, _账户余额, _在线时长Ticks, _注册日期, 身份代码, 类别代码, 状态代码);
             }
         }
     }
