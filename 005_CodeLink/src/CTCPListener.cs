@@ -39,7 +39,7 @@ namespace CodeLink
         #endregion
         /// <summary>
         /// Keyed by remote IP with the port removed, so a second connection from the same address
-        /// makes Add throw. That exception ends the accept loop, and it then restarts.
+        /// replaces the first one, which is closed.
         /// </summary>
         Dictionary<string, TcpClient> m_lstClient = null;
         object _locker = new object();
@@ -124,11 +124,14 @@ namespace CodeLink
                         client.ReceiveBufferSize = this.BufferSize;
                         lock (_locker)
                         {
-                            this.m_lstClient.Add(ip, client);
+                            if (this.m_lstClient.ContainsKey(ip))
+                                this.m_lstClient[ip].Close();
+                            this.m_lstClient[ip] = client;
 
                             //receive data
-                            m_lstReceiveDatas.Add(ip, new Queue<byte[]>());
-                            m_lstReceiveRemain.Add(ip, null);
+                            if (!m_lstReceiveDatas.ContainsKey(ip))
+                                m_lstReceiveDatas.Add(ip, new Queue<byte[]>());
+                            m_lstReceiveRemain[ip] = null;
                         }
                     }
 
@@ -233,8 +236,7 @@ namespace CodeLink
                                 lock (_locker)
                                 {
                                     // Only the client is removed. Its queue and remainder entries
-                                    // stay, so the same IP reconnecting throws on Add in the
-                                    // accept loop.
+                                    // stay, and the same IP reconnecting reuses them.
                                     m_lstClient.Remove(ip);
                                 }
                             }
@@ -360,9 +362,6 @@ namespace CodeLink
             {
                 m_bStopThread = true;
 
-                m_lstReceiveDatas.Clear();
-                m_lstReceiveRemain.Clear();
-
                 // Busy-waits with no sleep or timeout until both worker threads have cleared their
                 // fields or ended: at process exit the runtime ends them before the finalizer
                 // calls this, and they never clear their fields. Called from the finalizer before
@@ -377,6 +376,9 @@ namespace CodeLink
                 {
                     // Entries are removed without closing their TcpClients.
                     m_lstClient.Clear();
+
+                    m_lstReceiveDatas.Clear();
+                    m_lstReceiveRemain.Clear();
                 }
 
                 if (this.m_server != null)
