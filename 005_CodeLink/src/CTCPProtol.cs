@@ -107,7 +107,7 @@ namespace CodeLink
         }
         /// <summary>
         /// Reads one whole frame. Returns false only on a check-code mismatch or when parsing
-        /// throws. Unlisted type codes still return true, with dType Unknown.
+        /// throws. Type codes that the enum does not declare still return true, with dType Unknown.
         /// </summary>
         public static bool ReadSingle(byte[] bytes, out NetworkDataType dType, out byte[] contents)
         {
@@ -135,6 +135,9 @@ namespace CodeLink
                                 break;
                             case 20012:
                                 dType = NetworkDataType.ClientAddress;
+                                break;
+                            default:
+                                if (Enum.IsDefined(typeof(NetworkDataType), wType)) { dType = (NetworkDataType)wType; }
                                 break;
                         }
                         int STATTYPE = BitConverter.ToInt32(bytes, 12);
