@@ -77,7 +77,8 @@ namespace Proxy {
 		private static void GetFilesAll(DirectoryInfo folder,string name,List<string> all){
 			if(string.IsNullOrEmpty(name))return ;
 			foreach(FileInfo file in folder.GetFiles("*.dll")){
-				if(file.Name.StartsWith(name)){
+				if(string.Equals(Path.GetFileNameWithoutExtension(file.Name),name,StringComparison.OrdinalIgnoreCase)
+				   || string.Equals(file.Name,name,StringComparison.OrdinalIgnoreCase)){
 					all.Add(file.FullName);
 				}
 			}
