@@ -127,7 +127,7 @@ namespace Tests
         {
             const string rules = "各种规则UI逻辑57246459Impl";
             Assert.Equal(8.0, Run(rules, "TicsToHour", "288000000000", "0")[1]);
-            Assert.Equal(7.0, Run(rules, "TicsToHour", "270000000000", "0")[1]);
+            Assert.Equal(7.5, Run(rules, "TicsToHour", "270000000000", "0")[1]);
             Assert.Equal(270000000000L, Run(rules, "HourToTicks", "7.5", "0")[1]);
             Assert.Equal(18000000000L, Run(rules, "MinuteToTicks", "30", "0")[1]);
             Assert.Equal("（达到4小时未满8小时计0.5天，不足4小时不计天数）", Run(rules, "组在线天数提示", "8", "")[1]);

@@ -14,9 +14,9 @@ namespace 管理端可视化.逻辑
         {
             try
             {
-                // Integer division on Int64 runs before the result becomes a double, so partial
-                // hours are dropped: 5400000000 ticks (1.5 h) gives 1.
-                Link一天对应小时数 = SelfTicks / (10000) / 1000 / 60 / 60;
+                // The division runs in double, so partial hours are kept: 5400000000 ticks
+                // (1.5 h) gives 1.5.
+                Link一天对应小时数 = SelfTicks / (10000.0) / 1000 / 60 / 60;
             }
             catch (Exception ex)
             {

@@ -24,15 +24,15 @@ namespace 管理端控件.用户.升级规则控件.新建修改界面
 		}
 
 		/// <summary>
-		/// Converts a tick count (10,000 ticks per ms) to hours using integer division on the long,
-		/// so the result is whole hours. For example, 864,000,000,000 ticks gives 24.
+		/// Converts a tick count (10,000 ticks per ms) to hours, keeping partial hours. For example,
+		/// 864,000,000,000 ticks gives 24.
 		/// </summary>
 		[IsEventAttribute("false")]
 		public void TicksToHour(System.Int64 一天对应Ticks, ref System.Double 一天对应小时数) {
             // Any failure is rethrown as a plain Exception that carries only the original message.
             try
             {
-                一天对应小时数 = 一天对应Ticks / 60 / 60 / 1000 / 10000;
+                一天对应小时数 = 一天对应Ticks / 60.0 / 60 / 1000 / 10000;
                 
              }
              catch (Exception ex)

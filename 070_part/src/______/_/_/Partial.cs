@@ -25,11 +25,9 @@ namespace 管理端可视化.各种规则表格.规则普通表格.表.行
 		{
 			try
 			{
-				// Whatever hours value the caller passes is discarded and recomputed from ticks.
-				// The division is long integer division, so the fraction is dropped before the
-				// result becomes a double. For example, 864000000000 ticks gives 24, and
-				// 54000000000 ticks (1.5 h) gives 1.
-				一天对应小时数=一天对应Ticks/60L/60L/1000L/10000L;
+				// Whatever hours value the caller passes is discarded and recomputed from ticks,
+				// keeping partial hours: 864000000000 ticks gives 24, 54000000000 ticks gives 1.5.
+				一天对应小时数=一天对应Ticks/60.0/60L/1000L/10000L;
 				// The 17 spaces after each newline indent the moon and sun exchange lines under
 				// the first exchange line. Changing str3's length can break that alignment.
 				组好字符串=str1+连续在线+一天对应小时数+小时计一天+"\n"+str2+升级参数A+当前等级+升级参数B+"\n"+str3+星星兑换月亮数+星星换月亮+"\n                 "+月亮兑换太阳数+月亮换太阳+"\n                 "+太阳兑换皇冠数+太阳换皇冠;
