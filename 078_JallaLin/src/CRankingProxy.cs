@@ -61,11 +61,9 @@ namespace JallaLin
         {
             output = "";
             StringBuilder sb = new StringBuilder();
-            // Text output permanently removes is_null entries from the first list, so a later
-            // tobytes or get sees fewer entries than were added.
-            list.RemoveAll(t => t.is_null);
+            // Text output skips is_null entries of the first list without removing them.
             list.Sort(sort);
-            foreach (var r in list)
+            foreach (var r in list.Where(t => !t.is_null))
             {
                 sb.Append(r.username + "," + r.ranking + "," + r.score + "," + r.time +"," + r.pcount +";");
             } 
