@@ -1,6 +1,7 @@
 using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -332,9 +333,13 @@ namespace JallaLin
         /// <summary>Range类型的String值</summary>
         public static string GetCellValueString(Worksheet workSheet, int row, int col)
         {
-            // Text is the cell's displayed text, so numbers come back as formatted, not as raw
-            // values.
-            object cellValue = ((Range)workSheet.Cells[row, col]).Text;
+            // Value2 is the cell's raw value, so numbers come back in full, not as formatted
+            // text.
+            object cellValue = ((Range)workSheet.Cells[row, col]).Value2;
+            if (cellValue is double)
+            {
+                cellValue = ((decimal)(double)cellValue).ToString(CultureInfo.InvariantCulture);
+            }
             if (cellValue != null)
             {
                 cellValue = Convert.ToString(cellValue);

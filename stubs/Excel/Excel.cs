@@ -98,13 +98,22 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        /// <summary>The cell's text as shown.</summary>
-        public string Text
+        /// <summary>The cell's raw value: a double for a number, a bool, a string for text, null when empty.</summary>
+        public object Value2
         {
             get
             {
                 ICell cell = sheet.GetRow(row - 1)?.GetCell(col - 1);
-                return cell == null ? "" : new DataFormatter(CultureInfo.InvariantCulture).FormatCellValue(cell);
+                if (cell == null)
+                    return null;
+                CellType type = cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+                switch (type)
+                {
+                    case CellType.Numeric: return cell.NumericCellValue;
+                    case CellType.Boolean: return cell.BooleanCellValue;
+                    case CellType.String: return cell.StringCellValue;
+                    default: return null;
+                }
             }
         }
     }
