@@ -264,6 +264,24 @@ namespace Tests
             Assert.False((bool)GetImported(0)[4]);
         }
 
+        const string JallaLinDll = @"\Resource\common\3479c85b-a949-4463-b045-2f69b7c41b2e\JallaLin.dll";
+
+        static string PaymentNumber(string order)
+        {
+            object[] args = { order, "x" };
+            Vis.Framework.Core.VisCore.Invoke("t", JallaLinDll, "JallaLin.WeiXinIdProxy", "get_id", args);
+            return (string)args[1];
+        }
+
+        [Fact]
+        public void PaymentNumberOfAnOrderFromAnExportedCsv()
+        {
+            string file = Path.Combine(dir, "orders.csv");
+            File.WriteAllText(file, "order_sn,remark,pay_sn\r\nA1,,\"P1\"\r\n\"A2\",\"b,c\",\"P2\"\r\nA3,x,NULL\r\n");
+            Vis.Framework.Core.VisCore.Invoke("t", JallaLinDll, "JallaLin.WeiXinIdProxy", "open", new object[] { file });
+            Assert.Equal(new[] { "P1", "P2", "", "" }, new[] { "A1", "A2", "A3", "A9" }.Select(PaymentNumber));
+        }
+
         static object[] GetWebUser(int index)
         {
             return Call(Web + "InputParamters.InputParamters201Impl", "UserImport_web", index, "x", "x", 9, "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", "x", false);

@@ -67,7 +67,7 @@ namespace JallaLin
         private ContentType _type;
         private Dictionary<string, int> _columns = new Dictionary<string, int>();
         /// <summary>
-        /// -1 means no in-memory rows; OpenContent sets it to the last row's index minus one.
+        /// -1 means no in-memory rows; OpenContent sets it to the header row's index.
         /// </summary>
         private int _currentIndex = -1;
 
@@ -121,9 +121,9 @@ namespace JallaLin
                 {
                     _columns.Add(columns[i], i);
                 }
-                // For N lines this sets N-2, so Next() returns only the final row; GetRow
+                // Points at the header, so Next() returns the first data row; GetRow
                 // overwrites it while scanning.
-                _currentIndex = _stringValue.Length - 2;
+                _currentIndex = 0;
             }
             _type = ContentType.String;
         }
@@ -304,9 +304,9 @@ namespace JallaLin
             }
             if (_stringValue != null)//using内存字符
             {
-                if (_currentIndex != -1)
+                if (_currentIndex != -1 && _currentIndex + 1 < _stringValue.Length)
                 {
-                    // Pre-increments; past the last row this throws instead of returning null.
+                    // Pre-increments; past the last row this returns null.
                     return AnalysisCSVLine(_stringValue[++_currentIndex]);
                 }
                 return null;
@@ -327,8 +327,8 @@ namespace JallaLin
             }
             else
             {
-                // Returns to the same position OpenContent sets, not to the first data row.
-                _currentIndex = _stringValue.Length - 2;
+                // Returns to the same position OpenContent sets, just before the first data row.
+                _currentIndex = 0;
             }
         }
 
@@ -428,7 +428,11 @@ namespace JallaLin
                 var vs3 = "";
 
                 // For a,b,"x,y",c this gives vs1 a,b; vs2 "x,y"; vs3 c.
-                vs1 = line.Substring(0, s1).TrimEnd(',');
+                vs1 = line.Substring(0, s1);
+                if (vs1.EndsWith(","))
+                {
+                    vs1 = vs1.Substring(0, vs1.Length - 1);
+                }
                 vs2 = line.Substring(s1, s2 - s1 + 1);
                 if (s2 < line.Length - 1)
                 {
@@ -440,20 +444,16 @@ namespace JallaLin
                 }
 
                 List<string> ds = new List<string>();
-                if (!string.IsNullOrEmpty(vs1))
+                if (s1 > 0)
                 {
                     ds.AddRange(vs1.Split(','));
                 }
 
                 if (vs2.Contains("\","))
                 {
-                    // A comma right after a quote marks several quoted fields; splitting on both
-                    // quote and comma also yields empty pieces, each added as an empty field.
-                    var items = vs2.Split('"', ',');
-                    foreach (var i in items)
-                    {
-                        ds.Add(clear(i));
-                    }
+                    // A comma right after a quote may mark several quoted fields; commas inside
+                    // quotes stay part of the value.
+                    ds.AddRange(splitQuoted(vs2));
                 }
                 else
                 {
@@ -467,6 +467,32 @@ namespace JallaLin
                 return ds.ToArray();
             }
             return line.Split(',');
+        }
+
+        /// <summary>
+        /// 按引号外的逗号拆分
+        /// </summary>
+        /// <param name="segment"></param>
+        /// <returns></returns>
+        private List<string> splitQuoted(string segment)
+        {
+            var result = new List<string>();
+            var inQuotes = false;
+            var start = 0;
+            for (int i = 0; i < segment.Length; i++)
+            {
+                if (segment[i] == '"')
+                {
+                    inQuotes = !inQuotes;
+                }
+                else if (segment[i] == ',' && !inQuotes)
+                {
+                    result.Add(clear(segment.Substring(start, i - start)));
+                    start = i + 1;
+                }
+            }
+            result.Add(clear(segment.Substring(start)));
+            return result;
         }
         #endregion
     }
