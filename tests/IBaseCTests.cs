@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The 044_IBaseC blocks, called as the host calls them: through VisCore.Invoke.</summary>
+    /// <summary>The IBaseC blocks, called as the host calls them: through VisCore.Invoke.</summary>
     public class IBaseCTests
     {
         const string Library = "\\Resource\\IBaseC\\IBaseC.dll";

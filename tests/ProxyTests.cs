@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 028_Proxy's DomainHost through its example program (028_Proxy/example), run under Mono as a
+    /// Proxy's DomainHost through its example program (Proxy/example), run under Mono as a
     /// user does: Mono gives a new domain the root domain's folder, which must hold Proxy.dll.
     /// </summary>
     public class ProxyTests
@@ -16,7 +16,7 @@ namespace Tests
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
             string configuration = new DirectoryInfo(baseDirectory).Parent.Name;
             string example = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDirectory, "..", "..", "..", "..",
-                "028_Proxy", "example", "bin", configuration, "net48", "ProxyExample.exe"));
+                "Proxy", "example", "bin", configuration, "net48", "ProxyExample.exe"));
             var start = new ProcessStartInfo("mono", "\"" + example + "\" \"" + folder + "\" IBaseC IString.StringA ToUpper hello")
             {
                 UseShellExecute = false,

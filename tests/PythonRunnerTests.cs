@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Runs the built 033_python program (python.exe) under Mono, as a user does.</summary>
+    /// <summary>Runs the built python program (python.exe) under Mono, as a user does.</summary>
     public class PythonRunnerTests
     {
         static string Run(string pathVariable, params string[] arguments)

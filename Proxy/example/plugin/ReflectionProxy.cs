@@ -1,4 +1,4 @@
-// The plug-in of the 028_Proxy example. ProxyBase.Invoke returns null and is meant to be
+// The plug-in of the Proxy example. ProxyBase.Invoke returns null and is meant to be
 // overridden by the library's caller: ReflectionProxy calls a method by reflection inside the
 // domain DomainHost created it in.
 using System;

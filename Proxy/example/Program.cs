@@ -1,4 +1,4 @@
-// Example of the caller's part of 028_Proxy:
+// Example of the caller's part of Proxy:
 //   ProxyExample <folder> <dllName> <type> <method> <argument>
 // loads folder\Assemblies (by the folder's full path) into a domain of its own, creates
 // ProxyPlugin.ReflectionProxy there, calls type.method(argument, ref result) of dllName through it,
