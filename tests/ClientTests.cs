@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The client's entry, login, contest login and main window jobs (076, 087), run as the host
+    /// The client's entry, login, contest login and main window jobs (ClientEntry, 账号组合框), run as the host
     /// runs them, against the contest web API stand-in on a free loopback port.
     /// </summary>
     public class ClientTests : IDisposable

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Admin bills, VIP packages and orders (001, 013, 020, 025, 029, 035, 046, 047, 080), through the host.</summary>
+    /// <summary>Admin bills, VIP packages and orders, through the host.</summary>
     public class FinanceTests
     {
         static object[] Run(string component, string method, params object[] values) =>
@@ -13,7 +13,7 @@ namespace Tests
 
         static string Day(DateTime d) => d.ToShortDateString();
 
-        // 001 导账单: one page over consumption, top-up and refund rows; slots 8-17 are
+        // 导账单: one page over consumption, top-up and refund rows; slots 8-17 are
         // index, index1, index2, get1, get2, rcount1, rcount2, index3, get3, rcount3.
         [Theory]
         [InlineData(2, 0, 15, 8, new object[] { 10, 0, 10, false, true, 0, 5, 0, true, 5 })]
@@ -57,7 +57,7 @@ namespace Tests
             Assert.Equal("old3天；", Run("权益抵消57306244Impl", "处理权益抵消", 3, 999, "old")[2]);
         }
 
-        // 013: save snaps to whole days (exclusive end), display takes the end back one tick.
+        // 定价管理UI逻辑: save snaps to whole days (exclusive end), display takes the end back one tick.
         [Fact]
         public void ValidityDatesSaveAndDisplay()
         {
@@ -70,7 +70,7 @@ namespace Tests
             Assert.Throws<Exception>(() => Run("绑VIP套餐分类57246091Impl", "处理有效期获取", start.Ticks, false, "", "", 0L));
         }
 
-        // 020 and 080: pricing grid and package sheet strings.
+        // 定价套餐普通表格 and VIP套餐电子表格: pricing grid and package sheet strings.
         [Fact]
         public void PricingGridStrings()
         {
@@ -92,7 +92,7 @@ namespace Tests
             }
         }
 
-        // 025 and 047: expiry filters from today's midnight, online hours, package name.
+        // 最终用户普通表格 and 导用户: expiry filters from today's midnight, online hours, package name.
         [Fact]
         public void EndUserTableAndExportExpiryFilters()
         {
@@ -106,7 +106,7 @@ namespace Tests
             Assert.Equal(today.AddDays(-1).Ticks + "," + today.AddDays(12).Ticks, Run(export, "取10内到期条件", "")[0]);
         }
 
-        // 029 VIP price and expiry maths.
+        // 账户管理 VIP price and expiry maths.
         [Fact]
         public void VipPriceExpiryAndPermissions()
         {
@@ -145,7 +145,7 @@ namespace Tests
             Assert.Equal(DateTime.Today.Ticks, Run("账户管理79Impl", "取系统日期", 0L)[0]);
         }
 
-        // 029 trial by days, payment-type check, VIP days deduction.
+        // 账户管理 trial by days, payment-type check, VIP days deduction.
         [Fact]
         public void TrialByDaysPaymentTypeAndDeduction()
         {
@@ -164,7 +164,7 @@ namespace Tests
             Assert.Equal(new object[] { Day(expiry.AddDays(-30)), today.Ticks, 15 }, Run(account, "减天数更新VIP到期时间", 30, "", expiry.Ticks, 1).Skip(1));
         }
 
-        // 029 trial by usage time: a session adds its time once, capped at the time available.
+        // 账户管理 trial by usage time: a session adds its time once, capped at the time available.
         [Fact]
         public void TrialByUsageTime()
         {
@@ -182,7 +182,7 @@ namespace Tests
             Assert.Equal(true, Run(trial, "取是否结束试用", hour, true, login, 0L, true, 0L, false)[6]);
         }
 
-        // 029 orders: numbers are prefix + yyyyMMdd + ticks; states 2007 done, 2011 closed.
+        // 账户管理 orders: numbers are prefix + yyyyMMdd + ticks; states 2007 done, 2011 closed.
         [Fact]
         public void OrderNumbersAndStates()
         {
@@ -204,7 +204,7 @@ namespace Tests
             Assert.Equal("年卡3月", Run("消费订单86Impl", "组套餐说明", "年卡", 3, "月", "")[3]);
         }
 
-        // 035: order-time conversion and package label.
+        // ExternalService: order-time conversion and package label.
         [Fact]
         public void WebOrderTimeAndPackageInfo()
         {
@@ -214,7 +214,7 @@ namespace Tests
             Assert.Equal("年卡 3月", Run("绑消费订单57251674Impl", "取套餐信息", "年卡", "月", 3, "")[3]);
         }
 
-        // 046 billing control: paging, refundability, user box, account list.
+        // 财务账单控件 billing control: paging, refundability, user box, account list.
         [Fact]
         public void BillingControlPagingAndRefundability()
         {
@@ -229,7 +229,7 @@ namespace Tests
             Assert.Equal("a,b", Run(control, "连接账号", "b", "a")[1]);
         }
 
-        // 046 refund window: route by payment code, rights deduction string.
+        // 财务账单控件 refund window: route by payment code, rights deduction string.
         [Theory]
         [InlineData(3004, "wx1", 364, false, 3004)]
         [InlineData(3004, "wx1", 365, true, 3006)]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 029's refunds and transfers, through the components as VisHost calls them, JallaLin's
+    /// The refunds and transfers of 用户.账号.账户管理, through the components as VisHost calls them, JallaLin's
     /// PayProxy and the gateway stand-in on a loopback port.
     /// </summary>
     public class PayTests

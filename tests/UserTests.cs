@@ -19,7 +19,7 @@ namespace Tests
         const string CS = "可视化.公用UI逻辑.CS用户UI逻辑";
         const string 管理端 = "界面.界面入口.AdminEntry.";
 
-        // 001 and 047: "yesterday,end" as ticks, the end one month plus a day or 12 days ahead.
+        // 导用户 (both copies): "yesterday,end" as ticks, the end one month plus a day or 12 days ahead.
         [Theory]
         [InlineData(导出, "取1月内到期条件")]
         [InlineData(导出, "取10内到期条件")]
@@ -38,7 +38,7 @@ namespace Tests
             Assert.Equal(new object[] { 100, 250, 0, 100, 0, false }, Run(导出, "取一步索引号", "100", "250", "0", "0", "0", "false"));
         }
 
-        // 003
+        // 用户信息控件
         [Theory]
         [InlineData("11", "VIP", "2027-01-01VIP到期", false)]
         [InlineData("13", "试用", "2026-12-31试用到期", true)]
@@ -111,7 +111,7 @@ namespace Tests
             Assert.Throws<Exception>(() => Run(用户信息 + "助手.助手57253133Impl", "计算最终总页数", "20", "0", "0", "0"));
         }
 
-        // 035
+        // ExternalService
         [Theory]
         [InlineData("X2026001", "3006", true)]
         [InlineData("C2026001", "3006", false)]
@@ -179,7 +179,7 @@ namespace Tests
             Assert.Equal("http://127.0.0.1/scene/3/a.jpg", Run(component, "替换分割符", @"127.0.0.1\scene\3\a.jpg")[0]);
         }
 
-        // 036, 057, 063: account characters
+        // InitEntry, 用户集, 批量创建电子表格: account characters
         [Theory]
         [InlineData("stu01", true)]
         [InlineData("stu_01", false)]
@@ -216,7 +216,7 @@ namespace Tests
             Assert.Equal(admin, Run("用户.用户.用户集71Impl", "判断管理端权限", role, "false")[1]);
         }
 
-        // 054
+        // CS用户UI逻辑
         [Fact]
         public void TrimUserNameAndPhone()
         {
@@ -257,7 +257,7 @@ namespace Tests
             }
         }
 
-        // 057
+        // 用户集
         [Theory]
         [InlineData("15000000000", "10", 2, true)]
         [InlineData("150000000000", "10", 6, true)]
@@ -408,7 +408,7 @@ namespace Tests
                 Run(用户集 + "公用助手_copyed.公用助手_copyed57269113Impl", "获取路径", @"C:\d\x.png", "", "", @"D:\l", "", @"C:\old\"));
         }
 
-        // 067
+        // AdminEntry
         [Fact]
         public void WindowTitleAndLogo()
         {

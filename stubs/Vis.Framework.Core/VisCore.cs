@@ -113,7 +113,7 @@ namespace Vis.Framework.Core
 
 namespace Vis.SystemMVC.Framework.Core
 {
-    /// <summary>Base of the platform's pages (089's page components).</summary>
+    /// <summary>Base of the platform's pages (the admin side's page components).</summary>
     [Serializable]
     public abstract class StandardPage { }
 }

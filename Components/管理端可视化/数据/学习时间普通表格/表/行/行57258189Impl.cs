@@ -16,7 +16,7 @@ namespace 管理端可视化.数据.学习时间普通表格.表.行
                 // truncated. Example: 37,250,000,000 ticks give 3725 s.
                 秒 = 在线时长Ticks / 10000000;
                 时s = 秒 / 3600;//小时
-                // 时, 分 and 秒 are totals, as in 015's Ticks转时分秒: 3725 s gives 1 h and 62 min.
+                // 时, 分 and 秒 are totals, as in 行57252481Impl.Ticks转时分秒: 3725 s gives 1 h and 62 min.
                 分 = 秒 / 60;
                 时 = 时s;
                 // Example: 3725 % 3600 = 125, so 125 / 60 = 2 minutes and 125 % 60 = 5 seconds,

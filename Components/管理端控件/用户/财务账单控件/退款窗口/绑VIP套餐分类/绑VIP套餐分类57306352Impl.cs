@@ -21,7 +21,7 @@ namespace 管理端控件.用户.财务账单控件.退款窗口.绑VIP套餐分
         {
             try
             {
-                // A unit other than 天, 月 or 年 counts as 0 days, as in the expiry maths (029 助手).
+                // A unit other than 天, 月 or 年 counts as 0 days, as in the expiry maths (助手151Impl).
                 时间days = 赠送时间days = 0;
                 switch (时间单位)
                 {
