@@ -23,20 +23,20 @@ namespace 用户.账号.账户管理.VIP套餐分类
 		{
 			try
 			{
-				double l_folder__10__4934_Int_折扣=0;
-				double l_folder__10__4940_Int_十=0;
-				double l_folder__10__4936_Int_折扣10=0;
-				double l_folder__10__4932_Int_折扣100=0;
-				double l_folder__10__4944_Int_原价金额=0;
-				double l_folder__10__4946_Int_实际金额=0;
-				l_folder__10__4934_Int_折扣=_FromUi折扣;
-				l_folder__10__4940_Int_十=10;
-				l_folder__10__4936_Int_折扣10=(l_folder__10__4940_Int_十==0)?int.MaxValue:l_folder__10__4934_Int_折扣/l_folder__10__4940_Int_十;
-				l_folder__10__4932_Int_折扣100=l_folder__10__4936_Int_折扣10;
-				l_folder__10__4944_Int_原价金额=_FromUi原价金额;
-				l_folder__10__4946_Int_实际金额=_FromUi实际金额;
-				l_folder__10__4946_Int_实际金额=l_folder__10__4932_Int_折扣100*l_folder__10__4944_Int_原价金额;
-				_FromUi实际金额=l_folder__10__4946_Int_实际金额;
+				double Int_折扣=0;
+				double Int_十=0;
+				double Int_折扣10=0;
+				double Int_折扣100=0;
+				double Int_原价金额=0;
+				double Int_实际金额=0;
+				Int_折扣=_FromUi折扣;
+				Int_十=10;
+				Int_折扣10=(Int_十==0)?int.MaxValue:Int_折扣/Int_十;
+				Int_折扣100=Int_折扣10;
+				Int_原价金额=_FromUi原价金额;
+				Int_实际金额=_FromUi实际金额;
+				Int_实际金额=Int_折扣100*Int_原价金额;
+				_FromUi实际金额=Int_实际金额;
 			}
 			catch (Exception __catchException)
 			{

@@ -22,15 +22,15 @@ namespace 用户.账号.账户管理.账号.充值订单
 		{
 			try
 			{
-				DateTime l_folder__10__1468265_Now=DateTime.Now;
-				关闭时间Ticks=l_folder__10__1468265_Now.Ticks;
+				DateTime now=DateTime.Now;
+				关闭时间Ticks=now.Ticks;
 				// The text form follows the current culture's date and time patterns. Milliseconds
 				// are not zero-padded, so 5 ms appears as ".5" and not ".005".
-				关闭时间=l_folder__10__1468265_Now.ToShortDateString()
+				关闭时间=now.ToShortDateString()
 				+" "
-				+l_folder__10__1468265_Now.ToLongTimeString()
+				+now.ToLongTimeString()
 				+"."
-				+l_folder__10__1468265_Now.Millisecond;
+				+now.Millisecond;
 			}
 			catch (Exception __catchException)
 			{
@@ -48,28 +48,28 @@ namespace 用户.账号.账户管理.账号.充值订单
 		{
 			try
 			{
-				DateTime l_folder__10__1419140_Now=DateTime.Now;
-				string l_folder__10__1421892_订单号="C"+l_folder__10__1419140_Now.Year;
+				DateTime now=DateTime.Now;
+				string 单号="C"+now.Year;
 				// Month and day are padded to two digits so the date prefix has a fixed width
 				// before the ticks are appended.
-				if ((l_folder__10__1419140_Now.Month<10))
+				if ((now.Month<10))
 				{
-					l_folder__10__1421892_订单号=l_folder__10__1421892_订单号+"0"+l_folder__10__1419140_Now.Month;
+					单号=单号+"0"+now.Month;
 				}
 				else
 				{
-					l_folder__10__1421892_订单号=l_folder__10__1421892_订单号+l_folder__10__1419140_Now.Month;
+					单号=单号+now.Month;
 				}
-				if ((l_folder__10__1419140_Now.Day<10))
+				if ((now.Day<10))
 				{
-					l_folder__10__1421892_订单号=l_folder__10__1421892_订单号+"0"+l_folder__10__1419140_Now.Day;
+					单号=单号+"0"+now.Day;
 				}
 				else
 				{
-					l_folder__10__1421892_订单号=l_folder__10__1421892_订单号+l_folder__10__1419140_Now.Day;
+					单号=单号+now.Day;
 				}
-				l_folder__10__1421892_订单号=l_folder__10__1421892_订单号+l_folder__10__1419140_Now.Ticks;
-				订单号=l_folder__10__1421892_订单号;
+				单号=单号+now.Ticks;
+				订单号=单号;
 			}
 			catch (Exception __catchException)
 			{

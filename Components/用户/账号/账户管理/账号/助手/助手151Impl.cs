@@ -22,11 +22,11 @@ namespace 用户.账号.账户管理.账号.助手
 		{
 			try
 			{
-				DateTime l_folder__10__1160613_Now=DateTime.Now;
-				DateTime l_folder__10__1160613_和日期;
+				DateTime now=DateTime.Now;
+				DateTime 和日期;
 				// This truncates to midnight by round-tripping through a short date string, which
 				// depends on the current culture parsing its own short date format.
-				l_folder__10__1160613_和日期=DateTime.Parse(l_folder__10__1160613_Now.ToShortDateString() + " 0:00:00");
+				和日期=DateTime.Parse(now.ToShortDateString() + " 0:00:00");
 				到期日期Ticks=0;
 				
 				// Only the units 天, 月 and 年 are recognised. Any other unit, including null, adds
@@ -35,17 +35,17 @@ namespace 用户.账号.账户管理.账号.助手
 				switch (时间单位){
 				case "天" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddDays(时间);
+和日期=和日期.AddDays(时间);
 				}
 				break;
 				case "月" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddMonths(时间);
+和日期=和日期.AddMonths(时间);
 				}
 				break;
 				case "年" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddYears(时间);
+和日期=和日期.AddYears(时间);
 				}
 				break;
 				}
@@ -53,25 +53,25 @@ l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddYears(时间)
 				switch (赠送时间单位){
 				case "天" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddDays(赠送时间);
+和日期=和日期.AddDays(赠送时间);
 				}
 				break;
 				case "月" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddMonths(赠送时间);
+和日期=和日期.AddMonths(赠送时间);
 				}
 				break;
 				case "年" :
 				{
-l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddYears(赠送时间);
+和日期=和日期.AddYears(赠送时间);
 				}
 				break;
 				}
 				// Extra days are applied last, so they are added on top of any clamping that month
 				// or year steps produced.
-				l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddDays(额外增加天数);
-				到期日期Ticks=l_folder__10__1160613_和日期.Ticks;
-				到期日期=l_folder__10__1160613_和日期.ToShortDateString();
+				和日期=和日期.AddDays(额外增加天数);
+				到期日期Ticks=和日期.Ticks;
+				到期日期=和日期.ToShortDateString();
 			}
 			catch (Exception __catchException)
 			{
@@ -90,21 +90,21 @@ l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddYears(赠送�
 		{
 			try
 			{
-				long l_folder__10__2750432_今天Ticks=0;
-				DateTime l_folder__10__2752184_DateTime今天;
-				DateTime l_folder__10__2754244_延期起始DateTime;
-				l_folder__10__2752184_DateTime今天=DateTime.Now;
-				string l_folder__10__2751932_DateTime今天Str=l_folder__10__2752184_DateTime今天.ToShortDateString() + " 0:00:00";
-				DateTime l_folder__10__2747584_DateTime今天=DateTime.Parse(l_folder__10__2751932_DateTime今天Str);
-				l_folder__10__2750432_今天Ticks=l_folder__10__2747584_DateTime今天.Ticks;
-				if ((延期起始Ticks<l_folder__10__2750432_今天Ticks))
+				long 今天Ticks=0;
+				DateTime 现在;
+				DateTime 延期起始DateTime;
+				现在=DateTime.Now;
+				string DateTime今天Str=现在.ToShortDateString() + " 0:00:00";
+				DateTime DateTime今天=DateTime.Parse(DateTime今天Str);
+				今天Ticks=DateTime今天.Ticks;
+				if ((延期起始Ticks<今天Ticks))
 				{
-					延期起始Ticks=l_folder__10__2750432_今天Ticks;
+					延期起始Ticks=今天Ticks;
 				}
 				// The start ticks must lie within the DateTime range. Otherwise the constructor
 				// throws, and the error is rethrown as a plain Exception.
-				DateTime l_folder__10__2746788_DateTime延期起始=new DateTime(延期起始Ticks);
-				l_folder__10__2754244_延期起始DateTime=l_folder__10__2746788_DateTime延期起始;
+				DateTime DateTime延期起始=new DateTime(延期起始Ticks);
+				延期起始DateTime=DateTime延期起始;
 				到期日期Ticks=0;
 				
 				// The same unit rules and step order apply as for a new expiry: base period, then
@@ -112,17 +112,17 @@ l_folder__10__1160613_和日期=l_folder__10__1160613_和日期.AddYears(赠送�
 				switch (时间单位){
 				case "天" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddDays(时间);
+延期起始DateTime=延期起始DateTime.AddDays(时间);
 				}
 				break;
 				case "月" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddMonths(时间);
+延期起始DateTime=延期起始DateTime.AddMonths(时间);
 				}
 				break;
 				case "年" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddYears(时间);
+延期起始DateTime=延期起始DateTime.AddYears(时间);
 				}
 				break;
 				}
@@ -130,23 +130,23 @@ l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始Dat
 				switch (赠送时间单位){
 				case "天" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddDays(赠送时间);
+延期起始DateTime=延期起始DateTime.AddDays(赠送时间);
 				}
 				break;
 				case "月" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddMonths(赠送时间);
+延期起始DateTime=延期起始DateTime.AddMonths(赠送时间);
 				}
 				break;
 				case "年" :
 				{
-l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddYears(赠送时间);
+延期起始DateTime=延期起始DateTime.AddYears(赠送时间);
 				}
 				break;
 				}
-				l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始DateTime.AddDays(额外增加天数);
-				到期日期Ticks=l_folder__10__2754244_延期起始DateTime.Ticks;
-				到期日期=l_folder__10__2754244_延期起始DateTime.ToShortDateString();
+				延期起始DateTime=延期起始DateTime.AddDays(额外增加天数);
+				到期日期Ticks=延期起始DateTime.Ticks;
+				到期日期=延期起始DateTime.ToShortDateString();
 			}
 			catch (Exception __catchException)
 			{
@@ -164,17 +164,17 @@ l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始Dat
 		{
 			try
 			{
-				DateTime l_folder__10__1005603_Now=DateTime.Now;
-				bool l_folder__10__1006177_是否到期=false;
-				if ((l_folder__10__1005603_Now.Ticks>=到期日期Ticks))
+				DateTime now=DateTime.Now;
+				bool 已到期=false;
+				if ((now.Ticks>=到期日期Ticks))
 				{
-					l_folder__10__1006177_是否到期=true;
+					已到期=true;
 				}
 				else
 				{
-					l_folder__10__1006177_是否到期=false;
+					已到期=false;
 				}
-				bool1=l_folder__10__1006177_是否到期;
+				bool1=已到期;
 			}
 			catch (Exception __catchException)
 			{
@@ -191,13 +191,13 @@ l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始Dat
 		{
 			try
 			{
-				double l_folder__10__1254606_Double_Ticks;
-				int l_folder__10__1256085_Int_Ticks;
-				l_folder__10__1254606_Double_Ticks=(double)Ticks/10000;
-				l_folder__10__1254606_Double_Ticks=(double)l_folder__10__1254606_Double_Ticks/1000;
-				l_folder__10__1254606_Double_Ticks=(double)l_folder__10__1254606_Double_Ticks/60;
-				l_folder__10__1256085_Int_Ticks=(int)Math.Ceiling(l_folder__10__1254606_Double_Ticks);
-				分钟数=l_folder__10__1256085_Int_Ticks;
+				double Double_Ticks;
+				int Int_Ticks;
+				Double_Ticks=(double)Ticks/10000;
+				Double_Ticks=(double)Double_Ticks/1000;
+				Double_Ticks=(double)Double_Ticks/60;
+				Int_Ticks=(int)Math.Ceiling(Double_Ticks);
+				分钟数=Int_Ticks;
 			}
 			catch (Exception __catchException)
 			{
@@ -217,8 +217,8 @@ l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始Dat
 			{
 				count权限=0;
 				try{
-					string[] l_folder__10__3376258_权限字符串拆分=FTop消费退款抵消权限.Split(new char[]{';'}, StringSplitOptions.RemoveEmptyEntries);
-					count权限=l_folder__10__3376258_权限字符串拆分.Length;
+					string[] 权限字符串拆分=FTop消费退款抵消权限.Split(new char[]{';'}, StringSplitOptions.RemoveEmptyEntries);
+					count权限=权限字符串拆分.Length;
 				}
 				catch{
 					count权限=0;
@@ -241,15 +241,15 @@ l_folder__10__2754244_延期起始DateTime=l_folder__10__2754244_延期起始Dat
 			try
 			{
 				id权限=days权限=0;
-				string[] l_folder__10__3778132_权限字符串拆分;
-				string l_folder__10__3776356_查找权限;
-				string[] l_folder__10__4223648_权限id和天拆分;
+				string[] 权限字符串拆分;
+				string 查找权限;
+				string[] 权限id和天拆分;
 				try{
-					l_folder__10__3778132_权限字符串拆分=FTop消费退款抵消权限.Split(new char[]{';'}, StringSplitOptions.RemoveEmptyEntries);
-					l_folder__10__3776356_查找权限=l_folder__10__3778132_权限字符串拆分[index权限];
-					l_folder__10__4223648_权限id和天拆分=l_folder__10__3776356_查找权限.Split(new char[]{','});
-					int.TryParse(l_folder__10__4223648_权限id和天拆分[0],out id权限);
-					int.TryParse(l_folder__10__4223648_权限id和天拆分[1],out days权限);
+					权限字符串拆分=FTop消费退款抵消权限.Split(new char[]{';'}, StringSplitOptions.RemoveEmptyEntries);
+					查找权限=权限字符串拆分[index权限];
+					权限id和天拆分=查找权限.Split(new char[]{','});
+					int.TryParse(权限id和天拆分[0],out id权限);
+					int.TryParse(权限id和天拆分[1],out days权限);
 					// days权限Max is a running maximum across calls, so the caller must seed it
 					// before the first entry. It is not updated when the entry cannot be split.
 					days权限Max=Math.Max(days权限Max,days权限);

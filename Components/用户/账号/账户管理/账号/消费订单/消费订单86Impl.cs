@@ -23,13 +23,13 @@ namespace 用户.账号.账户管理.账号.消费订单
 		{
 			try
 			{
-				DateTime l_folder__10__1326188_Now=DateTime.Now;
-				关闭时间Ticks=l_folder__10__1326188_Now.Ticks;
-				关闭时间=l_folder__10__1326188_Now.ToShortDateString()
+				DateTime now=DateTime.Now;
+				关闭时间Ticks=now.Ticks;
+				关闭时间=now.ToShortDateString()
 				+" "
-				+l_folder__10__1326188_Now.ToLongTimeString()
+				+now.ToLongTimeString()
 				+"."
-				+l_folder__10__1326188_Now.Millisecond;
+				+now.Millisecond;
 			}
 			catch (Exception __catchException)
 			{
@@ -47,26 +47,26 @@ namespace 用户.账号.账户管理.账号.消费订单
 		{
 			try
 			{
-				DateTime l_folder__10__1621596_Now=DateTime.Now;
-				string l_folder__10__1623200_订单号="X"+l_folder__10__1621596_Now.Year;
-				if ((l_folder__10__1621596_Now.Month<10))
+				DateTime now=DateTime.Now;
+				string 单号="X"+now.Year;
+				if ((now.Month<10))
 				{
-					l_folder__10__1623200_订单号=l_folder__10__1623200_订单号+"0"+l_folder__10__1621596_Now.Month;
+					单号=单号+"0"+now.Month;
 				}
 				else
 				{
-					l_folder__10__1623200_订单号=l_folder__10__1623200_订单号+l_folder__10__1621596_Now.Month;
+					单号=单号+now.Month;
 				}
-				if ((l_folder__10__1621596_Now.Day<10))
+				if ((now.Day<10))
 				{
-					l_folder__10__1623200_订单号=l_folder__10__1623200_订单号+"0"+l_folder__10__1621596_Now.Day;
+					单号=单号+"0"+now.Day;
 				}
 				else
 				{
-					l_folder__10__1623200_订单号=l_folder__10__1623200_订单号+l_folder__10__1621596_Now.Day;
+					单号=单号+now.Day;
 				}
-				l_folder__10__1623200_订单号=l_folder__10__1623200_订单号+l_folder__10__1621596_Now.Ticks;
-				订单号=l_folder__10__1623200_订单号;
+				单号=单号+now.Ticks;
+				订单号=单号;
 			}
 			catch (Exception __catchException)
 			{

@@ -22,8 +22,8 @@ namespace 用户.账号.账户管理.账号.试用记录
 		{
 			try
 			{
-				DateTime l_folder__10__1924695_当前时间=DateTime.Now;
-				登录时间Ticks=l_folder__10__1924695_当前时间.Ticks;
+				DateTime 当前时间=DateTime.Now;
+				登录时间Ticks=当前时间.Ticks;
 			}
 			catch (Exception __catchException)
 			{
@@ -46,13 +46,13 @@ namespace 用户.账号.账户管理.账号.试用记录
 					
 					if ((!已累计试用时间))
 					{
-						long l_folder__10__1926215_当前时间Ticks=0;
-						DateTime l_folder__10__1924695_当前时间;
-						l_folder__10__1924695_当前时间=DateTime.Now;
-						l_folder__10__1926215_当前时间Ticks=l_folder__10__1924695_当前时间.Ticks;
-						long l_folder__10__1927015_本次使用时间Ticks=0;
-						l_folder__10__1927015_本次使用时间Ticks=l_folder__10__1926215_当前时间Ticks-登录时间Ticks;
-						已用时间Ticks=(l_folder__10__1927015_本次使用时间Ticks+已用时间Ticks);
+						long 当前时间Ticks=0;
+						DateTime 当前时间;
+						当前时间=DateTime.Now;
+						当前时间Ticks=当前时间.Ticks;
+						long 本次使用时间Ticks=0;
+						本次使用时间Ticks=当前时间Ticks-登录时间Ticks;
+						已用时间Ticks=(本次使用时间Ticks+已用时间Ticks);
 						
 						// The cap keeps the remaining time from going negative, so it bottoms out
 						// at 0 and the trial then ends.
@@ -90,17 +90,17 @@ namespace 用户.账号.账户管理.账号.试用记录
 					
 					if ((!已累计试用时间))
 					{
-						long l_folder__10__1427278_当前时间Ticks=0;
-						DateTime l_folder__10__1425758_当前时间;
-						long l_folder__10__1431782_是否结束试用=0;
-						l_folder__10__1425758_当前时间=DateTime.Now;
-						l_folder__10__1427278_当前时间Ticks=l_folder__10__1425758_当前时间.Ticks;
-						long l_folder__10__1427870_本次使用时间Ticks=0;
-						l_folder__10__1427870_本次使用时间Ticks=l_folder__10__1427278_当前时间Ticks-登录时间Ticks+已用时间Ticks;
+						long 当前时间Ticks=0;
+						DateTime 当前时间;
+						long 是否结束试用=0;
+						当前时间=DateTime.Now;
+						当前时间Ticks=当前时间.Ticks;
+						long 本次使用时间Ticks=0;
+						本次使用时间Ticks=当前时间Ticks-登录时间Ticks+已用时间Ticks;
 						// Used time reaching the available time exactly counts as ended, because
 						// the difference is then 0.
-						l_folder__10__1431782_是否结束试用=l_folder__10__1427870_本次使用时间Ticks-可用时间Ticks;
-						Self试用结束=l_folder__10__1431782_是否结束试用>=0;
+						是否结束试用=本次使用时间Ticks-可用时间Ticks;
+						Self试用结束=是否结束试用>=0;
 					}
 				}
 				else{
