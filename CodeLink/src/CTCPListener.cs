@@ -107,7 +107,7 @@ namespace CodeLink
 
         private void ListenConnectedProc()
         {
-            bool isCallinguction = false;
+            bool failed = false;
             try
             {
                 while (!m_bStopThread)
@@ -140,7 +140,7 @@ namespace CodeLink
             }
             catch (System.Exception)
             {
-                isCallinguction = true;
+                failed = true;
             }
             finally
             {
@@ -152,7 +152,7 @@ namespace CodeLink
 
             Thread.Sleep(10);
             //重启监听
-            if (isCallinguction)
+            if (failed)
             {
                 StartListenConnected();
             }
@@ -173,7 +173,7 @@ namespace CodeLink
 
         private void ReceiveProc()
         {
-            bool isCallinguction = false;
+            bool failed = false;
             try
             {
                 while (!m_bStopThread)
@@ -248,7 +248,7 @@ namespace CodeLink
             }
             catch (System.Exception)
             {
-                isCallinguction = true;
+                failed = true;
             }
             finally
             {
@@ -260,7 +260,7 @@ namespace CodeLink
 
             Thread.Sleep(10);
             //重启监听
-            if (isCallinguction)
+            if (failed)
             {
                 List<string> delKeys = new List<string>();
 

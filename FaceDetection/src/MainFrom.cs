@@ -26,7 +26,7 @@ namespace FaceDetection
         private IntPtr dhlib;
         private dlibFaceRead faceRead;
         private int countCf = 0;
-        string tarpayh = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\welvira\\imgTemp";
+        string imgTempPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\welvira\\imgTemp";
 
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.PictureBox pictureBox1;
@@ -92,11 +92,11 @@ namespace FaceDetection
             {
                 return;
             }
-            if (!Directory.Exists(tarpayh))
+            if (!Directory.Exists(imgTempPath))
             {
-                Directory.CreateDirectory(tarpayh);
+                Directory.CreateDirectory(imgTempPath);
             }
-            string shot = tarpayh + "\\success.jpg";
+            string shot = imgTempPath + "\\success.jpg";
             pictureBox1.Image.Save(shot, ImageFormat.Jpeg);
             float euclideanDistance = videoFrom.comparePersonData(videoFrom.sourcedata, readFaceDnnData(shot));
             videoFrom.WriteLog("人脸校验，欧式距离值:" + euclideanDistance);

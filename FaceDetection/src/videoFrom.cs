@@ -45,7 +45,7 @@ namespace FaceDetection
         private string userName = "";
         private string mode = "";
         private System.Windows.Forms.Timer timer1;
-        string tarpayh = System.Text.Encoding.GetEncoding("GB2312").GetString(System.Text.Encoding.Default.GetBytes(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\welvira\\imgTemp"));
+        string imgTempPath = System.Text.Encoding.GetEncoding("GB2312").GetString(System.Text.Encoding.Default.GetBytes(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\welvira\\imgTemp"));
         public static string successImgPath = "";
         public static bool isInSite = false;
         private bool isUpload = true;
@@ -134,21 +134,21 @@ namespace FaceDetection
             //开启摄像头
             initializeCamera();
             //更新图片
-            if (System.IO.File.Exists(tarpayh+"\\img.bmp"))
+            if (System.IO.File.Exists(imgTempPath+"\\img.bmp"))
             {
-                Bitmap imgLast = (Bitmap)Image.FromFile(tarpayh + "\\img.bmp");
+                Bitmap imgLast = (Bitmap)Image.FromFile(imgTempPath + "\\img.bmp");
                 Bitmap imgFail = ImageOverlap(imgLast,false);
                 imgLast.Dispose();
-                imgFail.Save(tarpayh+"\\imgfail.jpg", ImageFormat.Jpeg);
+                imgFail.Save(imgTempPath+"\\imgfail.jpg", ImageFormat.Jpeg);
                 lock (pictureBox3)
                 {
-                    FileStream fs2 = new FileStream(tarpayh+"\\imgfail.jpg", FileMode.Open, FileAccess.Read);
+                    FileStream fs2 = new FileStream(imgTempPath+"\\imgfail.jpg", FileMode.Open, FileAccess.Read);
                     pictureBox3.Image = new Bitmap(Image.FromStream(fs2));
                     fs2.Close(); fs2.Dispose();
                 }
                 if (isUpload) 
                 {
-                    uploadpicture.uploadtoaliyun(tarpayh + "\\imgfail.jpg", userName, false);
+                    uploadpicture.uploadtoaliyun(imgTempPath + "\\imgfail.jpg", userName, false);
                     isUpload = false;
                 }                
                 imgFail.Dispose();
@@ -317,9 +317,9 @@ namespace FaceDetection
         {
             if (this.DialogResult == DialogResult.OK || this.DialogResult == DialogResult.No)
                 return;
-            if (!Directory.Exists(tarpayh))
+            if (!Directory.Exists(imgTempPath))
             {
-                Directory.CreateDirectory(tarpayh);
+                Directory.CreateDirectory(imgTempPath);
             }
             BackgroundWorker worker = sender as BackgroundWorker;
 
@@ -367,7 +367,7 @@ namespace FaceDetection
                 //人脸识别
                 if (bit != null)
                 {
-                    bit.Save(tarpayh+"\\img.bmp", ImageFormat.Bmp);
+                    bit.Save(imgTempPath+"\\img.bmp", ImageFormat.Bmp);
                     bit.Dispose();//清空内存
                     bit = null;
                 }
@@ -375,7 +375,7 @@ namespace FaceDetection
 
             lock (pictureBox3)
             {
-                using (FileStream fs2 = new FileStream(tarpayh+"\\img.bmp", FileMode.Open, FileAccess.Read))
+                using (FileStream fs2 = new FileStream(imgTempPath+"\\img.bmp", FileMode.Open, FileAccess.Read))
                 {
                     pictureBox3.Image?.Dispose();
                     pictureBox3.Image = new Bitmap(Image.FromStream(fs2));
@@ -404,9 +404,9 @@ namespace FaceDetection
                 if (Cf == false)
                 {
                     WriteLog("视频监控中，对比人脸....");
-                    ball.Save(tarpayh+"\\jietu.jpg", ImageFormat.Jpeg);//原图
+                    ball.Save(imgTempPath+"\\jietu.jpg", ImageFormat.Jpeg);//原图
                     //制作人脸（128d）数据                   
-                    var bdata = readFaceDnnData(tarpayh+"\\jietu.jpg");
+                    var bdata = readFaceDnnData(imgTempPath+"\\jietu.jpg");
                     //人脸比对
                     float euclideanDistance = comparePersonData(videoFrom.sourcedata, bdata);//sourcedata为身份证128维度的数据
                     WriteLog("欧式距离值:" + euclideanDistance);
@@ -421,7 +421,7 @@ namespace FaceDetection
                     }
                     if (mode != "2" && !isInSite)
                     {
-                        uploadpicture.uploadtoaliyun(tarpayh + "\\jietu.jpg", userName, result);
+                        uploadpicture.uploadtoaliyun(imgTempPath + "\\jietu.jpg", userName, result);
                     }                         
                     Cf = true;
                 }
