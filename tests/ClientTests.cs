@@ -122,6 +122,7 @@ namespace Tests
             Run(Login, "记住密码E", "alice", "secret1", file);
             Run(Login, "记住密码E", "bob", "secret2", file);
             Run(Login, "记住密码E", "alice", "secret3", file);
+            Assert.DoesNotContain("secret", Encoding.UTF8.GetString(File.ReadAllBytes(file)));
             Assert.Equal(new object[] { true, file, "alice", "secret3", false }, Run(Login, "取密码E", "false", file, "alice", "", "true"));
 
             Assert.Equal(2, Run(Accounts, "open", file, "0")[1]);

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace JallaLin
 {
@@ -123,7 +125,7 @@ namespace JallaLin
                         t = br.ReadInt64();
                         if (u.Equals(username))
                         {
-                            password = p;
+                            password = Unprotect(p);
                             DateTime now = DateTime.Parse(DateTime.Now.ToShortDateString() + " 0:00:00");
                             DateTime ft = new DateTime(t);
                             if ((now - ft).Days < 30)
@@ -178,7 +180,7 @@ namespace JallaLin
                         {
                             haveUsername = true;
                             ms.Position = begin;
-                            isModify = !p.Equals(password);
+                            isModify = !Unprotect(p).Equals(password);
                             if (isModify == false)
                             {
                                 break;
@@ -219,7 +221,7 @@ namespace JallaLin
                     }
                     ms.Position = ms.Length;
                     bw.Write(username);
-                    bw.Write(password);
+                    bw.Write(Protect(password));
                     DateTime now = DateTime.Now;
                     DateTime t = DateTime.Parse(now.ToShortDateString() + " 0:00:00");
                     bw.Write(t.Ticks);
@@ -245,7 +247,7 @@ namespace JallaLin
                             bw.Write(after);
                         }
                         bw.Write(username);
-                        bw.Write(password);
+                        bw.Write(Protect(password));
                         DateTime now = DateTime.Now;
                         DateTime t = DateTime.Parse(now.ToShortDateString() + " 0:00:00");
                         bw.Write(t.Ticks);
@@ -319,6 +321,27 @@ namespace JallaLin
         }
         #endregion
         #endregion
+        #region Protect
+        // Passwords are stored protected for the current user (DPAPI), not as plain text. An entry
+        // that does not unprotect, such as one saved before, is read as it stands.
+        private static string Protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        private static string Unprotect(string stored)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return stored;
+            }
+        }
+        #endregion
+
         #region check
         private static bool check(byte[] buffer)
         {
