@@ -47,11 +47,19 @@ namespace CodeLink
         bool _bStopReadThread = false;
 
         /// <summary>
-        /// Maps call number to the reply "name,callId,value". The receive thread adds entries under
-        /// a lock, but the waiting calls read without one. Entries are never removed, so the map
+        /// Maps call number to the reply "name,callId,value". The receive thread adds entries and
+        /// the waiting calls read them under the same lock. Entries are never removed, so the map
         /// grows by one per answered call.
         /// </summary>
         Dictionary<int, string> _lstReceiveMsg = new Dictionary<int, string>();
+
+        bool TryGetReply(int callId, out string result)
+        {
+            lock (_lstReceiveMsg)
+            {
+                return _lstReceiveMsg.TryGetValue(callId, out result);
+            }
+        }
 
         /// <summary>
         /// Opens the reply listener before connecting out, so it is already listening when the
@@ -334,9 +342,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -392,9 +399,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -443,9 +449,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -518,9 +523,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -580,9 +584,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -633,9 +636,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
@@ -683,9 +685,8 @@ namespace CodeLink
                 //一直在这里等待，有数据了再返回数据
                 while (true)
                 {
-                    if (_lstReceiveMsg.ContainsKey(callId))
+                    if (TryGetReply(callId, out string result))
                     {
-                        string result = _lstReceiveMsg[callId];
                         string[] subs = result.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                         if (subs.Length > 2)
                         {
