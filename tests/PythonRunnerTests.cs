@@ -23,9 +23,10 @@ namespace Tests
             using (Process process = Process.Start(start))
             {
                 process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return output;
+                var output = process.StandardOutput.ReadToEndAsync();
+                // A runner that hangs fails the test instead of stopping the run.
+                if (!process.WaitForExit(60000)) { process.Kill(); throw new TimeoutException(); }
+                return output.Result;
             }
         }
 
@@ -35,6 +36,8 @@ namespace Tests
             Directory.CreateDirectory(System.IO.Path.Combine(folder, "Python3"));
             File.WriteAllText(System.IO.Path.Combine(folder, "hello.py"), "import sys\nprint('args:', sys.argv[1:])\n");
             File.WriteAllText(System.IO.Path.Combine(folder, "fail.py"), "print('before')\nraise ValueError('bad input')\n");
+            File.WriteAllText(System.IO.Path.Combine(folder, "noisy.py"), "import sys\nsys.stderr.write('e' * 200000)\nprint('done')\n");
+            File.WriteAllText(System.IO.Path.Combine(folder, "ask.py"), "print('asked')\ninput()\n");
             return folder;
         }
 
@@ -54,6 +57,9 @@ namespace Tests
                 string failed = Run(pathVariable, System.IO.Path.Combine(folder, "fail.py"));
                 Assert.Contains("before", failed);
                 Assert.Contains("ValueError: bad input", failed);
+                // More errors than a pipe holds, and a script that reads input: neither hangs.
+                Assert.Contains("done", Run(pathVariable, System.IO.Path.Combine(folder, "noisy.py")));
+                Assert.Contains("EOFError", Run(pathVariable, System.IO.Path.Combine(folder, "ask.py")));
             }
             finally
             {

@@ -175,14 +175,19 @@ namespace python
                 process.StartInfo.CreateNoWindow = true;
 
                 process.Start();
+                // Nothing is written to the script's input: closing it gives a script that reads
+                // input end of file instead of waiting for ever.
+                process.StandardInput.Close();
 
                 //获取运行流程返回的结果
                 StreamReader reader = process.StandardOutput;//截取输出流
                 StreamReader error = process.StandardError;//截取错误信息
 
                 // Output and error are concatenated, not interleaved, so the order between the two
-                // streams is lost.
-                filepathContent = reader.ReadToEnd() + error.ReadToEnd();
+                // streams is lost. Errors are read while the output is, so a full error pipe does
+                // not stop the script.
+                System.Threading.Tasks.Task<string> errorText = error.ReadToEndAsync();
+                filepathContent = reader.ReadToEnd() + errorText.Result;
 
                 process.WaitForExit();
                 process.Close();
