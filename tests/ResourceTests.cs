@@ -268,7 +268,7 @@ namespace Tests
         {
             const string bind = "绑三维资源57248483Impl";
             Assert.Equal(new[] { "机器人", "场景", "程序", "仿真", "" }, new[] { 1, 2, 3, 4, 9 }.Select(kind => Run(bind, "取作品类别", kind.ToString(), "x")[1]));
-            Assert.Equal(new object[] { @"a\b\c.txt", @"a\b", @"\c.txt" }, Run(bind, "解析路径", @"a\b\c.txt", "", ""));
+            Assert.Equal(new object[] { @"a\b\c.txt", @"a\b", "c.txt" }, Run(bind, "解析路径", @"a\b\c.txt", "", ""));
             Assert.Equal(new object[] { "a/b", "", "" }, Run(bind, "解析路径", "a/b", "x", "x"));
             Assert.Equal(new object[] { "r", "s", "" }, Run(bind, "取官方名称仿真", @"x\r.sim", "s.sim", "", "", "", "").Skip(3));
             Assert.Equal(new object[] { @"a\b", @"\c.txt" }, Run("绑部件资源57255792Impl", "取远程路径", @"a\b\c.txt", "", "").Skip(1));

@@ -165,7 +165,7 @@ namespace Tests
         [InlineData(外部 + "OutputParamters.Account.Account211Impl", "取头像文件名", @"head\2026\u01.png", "u01.png")]
         [InlineData(外部 + "OutputParamters.Account.Account211Impl", "取头像文件名", "u01.png", "")]
         [InlineData(外部 + "OutputParamters.OfficialScene.OfficialScene57249257Impl", "取缩略图文件名", @"scene\3\thumb.jpg", "thumb.jpg")]
-        [InlineData(CS + ".助手.助手57248684Impl", "取头像文件名", @"head\u01.png", @"\u01.png")]
+        [InlineData(CS + ".助手.助手57248684Impl", "取头像文件名", @"head\u01.png", "u01.png")]
         public void PhotoFileName(string component, string method, string remote, string name)
         {
             Assert.Equal(name, Run(component, method, remote, "old")[1]);

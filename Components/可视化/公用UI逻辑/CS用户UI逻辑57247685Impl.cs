@@ -174,9 +174,8 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.助手
 				if (!String.IsNullOrEmpty(头像远程路径) && 头像远程路径.Contains("\\"))
 				{
 					int index = 头像远程路径.LastIndexOf("\\");
-					// The substring starts at the backslash itself. For example, "a\\b\\c.png"
-					// yields "\\c.png", so the result keeps its leading separator.
-					头像文件名 = 头像远程路径.Substring(index, 头像远程路径.Length - index);
+					// The substring starts after the backslash: "a\\b\\c.png" yields "c.png".
+					头像文件名 = 头像远程路径.Substring(index + 1, 头像远程路径.Length - index - 1);
 				}
 			}
 			catch (Exception __ex)

@@ -34,8 +34,8 @@ namespace 可视化.公用UI逻辑.CS用户UI逻辑.助手
 		[IsEvent("false")]
 		void dllToString(string username, string password, string nickname, string name, string 头像本地路径, bool Link账号是否VIP, bool 身份认证, int grade, int credits, int grade_star, int grade_moon, int grade_sun, int grade_crown, bool 是否学生, bool 是否老师, string Link试用到期日期, int Link今日剩余分钟数, string LinkVIP到期日期, bool Link账号机器人权限, bool Link账号场景权限, bool Link账号图形编程权限, bool Link账号代码编程权限, bool Link账号仿真权限, bool Link虚拟课堂权限, bool 上传权限, bool 试用结束, bool VIP结束, bool 今日试用结束, string 提示信息, int 使用时间, ref string 用户信息字符串);
 		/// <summary>
-		/// Returns the last path segment, including its leading backslash, or an empty string when
-		/// there is none.
+		/// Returns the last path segment, without its backslash, or an empty string when there is
+		/// none.
 		/// </summary>
 		[IsEvent("false")]
 		void 取头像文件名(string 头像远程路径, ref string 头像文件名);

@@ -72,9 +72,8 @@ namespace 可视化.公用UI逻辑.官方资源UI逻辑.绑三维资源
                 {
                     int index = 路径.LastIndexOf("\\");
                     文件夹 = 路径.Substring(0, index);
-                    // The file name keeps its leading backslash: "a\\b\\c.txt" gives folder "a\\b"
-                    // and name "\\c.txt".
-                    文件名 = 路径.Substring(index, 路径.Length - index);
+                    // "a\\b\\c.txt" gives folder "a\\b" and name "c.txt".
+                    文件名 = 路径.Substring(index + 1, 路径.Length - index - 1);
                 }
             }
             catch (Exception e)
