@@ -143,7 +143,7 @@ namespace FaceDetection
                 lock (pictureBox3)
                 {
                     FileStream fs2 = new FileStream(imgTempPath+"\\imgfail.jpg", FileMode.Open, FileAccess.Read);
-                    pictureBox3.Image = new Bitmap(Image.FromStream(fs2));
+                    using (Image image = Image.FromStream(fs2)) pictureBox3.Image = new Bitmap(image);
                     fs2.Close(); fs2.Dispose();
                 }
                 if (isUpload) 
@@ -163,8 +163,12 @@ namespace FaceDetection
             if (videoSource != null)
             {
                 backgroundWorker2.CancelAsync();
-                videoSource.Release();
-                videoSource = null;
+                // Released under the lock the worker reads a frame under, never during a read.
+                lock (backgroundWorker2)
+                {
+                    videoSource.Release();
+                    videoSource = null;
+                }
             }
             videoSource = new VideoCapture(openNumber);
             if (videoSource.FrameHeight == 0)
@@ -255,8 +259,12 @@ namespace FaceDetection
             if (videoSource != null)
             {
                 backgroundWorker2.CancelAsync();
-                videoSource.Release();
-                videoSource = null;
+                // Released under the lock the worker reads a frame under, never during a read.
+                lock (backgroundWorker2)
+                {
+                    videoSource.Release();
+                    videoSource = null;
+                }
             }
             timer1.Dispose();
         }
@@ -332,7 +340,10 @@ namespace FaceDetection
                 {
                     using (Mat _image = new Mat())
                     {
-                        videoSource.Read(_image);//方法用于抓取下一帧（如果有），对其进行解码并返回捕获的帧
+                        lock (backgroundWorker2)
+                        {
+                            videoSource.Read(_image);//方法用于抓取下一帧（如果有），对其进行解码并返回捕获的帧
+                        }
                         Bitmap bitmap = _image.ToBitmap();
                         worker.ReportProgress(0, bitmap);              
                     }
@@ -378,7 +389,7 @@ namespace FaceDetection
                 using (FileStream fs2 = new FileStream(imgTempPath+"\\img.bmp", FileMode.Open, FileAccess.Read))
                 {
                     pictureBox3.Image?.Dispose();
-                    pictureBox3.Image = new Bitmap(Image.FromStream(fs2));
+                    using (Image image = Image.FromStream(fs2)) pictureBox3.Image = new Bitmap(image);
                     fs2.Close();fs2.Dispose();
                 }
             }
