@@ -105,11 +105,12 @@ namespace Tests
             Call(Account, "dll对账订单排序", 300L, 2005, "C3");
             Call(Account, "dll对账订单排序", 100L, 2007, "C1");
             Call(Account, "dll对账订单排序", 200L, 2009, "C2");
-            Call(Account, "dll对账订单排序", 100L, 1, "same time");   // a second order at the same time is dropped
-            Assert.Equal(3, Call(Account, "dll对账取订单个数", 0)[0]);
+            Call(Account, "dll对账订单排序", 100L, 1, "same time");   // a second order at the same time comes after the first
+            Assert.Equal(4, Call(Account, "dll对账取订单个数", 0)[0]);
             Assert.Equal(new object[] { 0, "C1", 2007 }, Call(Account, "dll对账取订单", 0, "", 0));
-            Assert.Equal(new object[] { 2, "C3", 2005 }, Call(Account, "dll对账取订单", 2, "", 0));
-            Assert.Equal(new object[] { 3, "kept", 7 }, Call(Account, "dll对账取订单", 3, "kept", 7));
+            Assert.Equal(new object[] { 1, "same time", 1 }, Call(Account, "dll对账取订单", 1, "", 0));
+            Assert.Equal(new object[] { 3, "C3", 2005 }, Call(Account, "dll对账取订单", 3, "", 0));
+            Assert.Equal(new object[] { 4, "kept", 7 }, Call(Account, "dll对账取订单", 4, "kept", 7));
         }
 
         [Fact]

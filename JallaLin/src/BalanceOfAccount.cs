@@ -7,7 +7,8 @@ namespace JallaLin
     public class BalanceOfAccount
     {
         #region Private
-        private static SortedDictionary<Int64, Bill> _lstBills = new SortedDictionary<Int64, Bill>();
+        // Sorted by create time, then by the order of adding, so bills of the same time are all kept.
+        private static SortedDictionary<(Int64, int), Bill> _lstBills = new SortedDictionary<(Int64, int), Bill>();
         #endregion
 
         #region Public
@@ -25,7 +26,7 @@ namespace JallaLin
         {
             try
             {
-                _lstBills.Add(create_time, new Bill(bill_code, bill_state));
+                _lstBills.Add((create_time, _lstBills.Count), new Bill(bill_code, bill_state));
             }
             catch
             {
